@@ -521,7 +521,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrCommon
                 {
                     // Always resolved beside the running executable, never read from the saved
                     // file, because this property has no setter.
-                    return Path.Combine(SelriniaAssemblyInfo.EntryAssembly.FolderPath, "ExcelTemplate");
+                    return Path.Combine(SfcAssemblyInfo.EntryAssembly.FolderPath, "ExcelTemplate");
                 }
             }
 

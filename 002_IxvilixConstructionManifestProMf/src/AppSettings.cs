@@ -33,7 +33,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrCommon
         static AppSettings()
         {
 
-            var assemblyInfo = SelriniaAssemblyInfo.EntryAssembly;
+            var assemblyInfo = SfcAssemblyInfo.EntryAssembly;
             var appDataFolderPath = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData);
             // With an entry assembly named "ManifestPro" this yields
             // "<CommonApplicationData>\Ixvilix\ManifestPro". AppProFile's defaults are built from
@@ -73,7 +73,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrCommon
             }
             else
             {
-                ProFile = SelriniaXml.Read<AppProFile>(ProFilePath, true);
+                ProFile = SfcXml.Read<AppProFile>(ProFilePath, true);
                 // Files that lack the server share path get the same default folder as a new
                 // profile, a "SQLFileIO" folder beside the application data folder. The client
                 // path is cleared with it, so AllowFileIO stays false for a remote instance until
@@ -112,7 +112,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrCommon
             {
                 Directory.CreateDirectory(AppDataFolderPath);
             }
-            SelriniaXml.Write(ProFile, ProFilePath);
+            SfcXml.Write(ProFile, ProFilePath);
         }
 
         /// <summary>
@@ -182,7 +182,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrCommon
             }
             // When no entry matches, keyValue stays null and the result is whatever ChangeType
             // gives for null.
-            return SelriniaConvert.ChangeType<T>(keyValue);
+            return SfcConvert.ChangeType<T>(keyValue);
         }
 
         /// <summary>
@@ -196,13 +196,13 @@ namespace Ixvilix.Construction.ManifestPro.MfrCommon
             string keyValue = null;
             // DateTime and DateTime? are both written as "yyyy/MM/dd HH:mm:ss", e.g. "2020/04/01
             // 09:05:00", so stored dates share one text layout.
-            if (SelriniaConvert.GetUnderlyingType(typeof(T)) == typeof(DateTime))//<PG43>DateTimeNullable型対応
+            if (SfcConvert.GetUnderlyingType(typeof(T)) == typeof(DateTime))//<PG43>DateTimeNullable型対応
             {
-                keyValue = SelriniaConvert.ChangeType<string>(value, "yyyy/MM/dd HH:mm:ss");
+                keyValue = SfcConvert.ChangeType<string>(value, "yyyy/MM/dd HH:mm:ss");
             }
             else
             {
-                keyValue = SelriniaConvert.ChangeType<string>(value);
+                keyValue = SfcConvert.ChangeType<string>(value);
             }
             var updated = false;
             foreach (var item in _sysSettingsList)

@@ -29,20 +29,20 @@ namespace Ixvilix.Construction.ManifestPro.MfrCommon
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SearchCompanyDialog));
-            Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem radioItem1 = new Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem();
-            Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem radioItem2 = new Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem();
-            Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem radioItem3 = new Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem();
-            this.btnCancel = new Ixvilix.Construction.Windows.Controls.SelriniaButton();
-            this.btnOK = new Ixvilix.Construction.Windows.Controls.SelriniaButton();
-            this.sheMasterList = new Ixvilix.Construction.Windows.Controls.SelriniaSheet();
-            this.selriniaPanel1 = new Ixvilix.Construction.Windows.Controls.SelriniaPanel();
-            this.rdoSortType = new Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup();
-            this.txtCompanyKana = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
-            this.txtCompanyName = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
-            this.selriniaLabel3 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.btnSearch = new Ixvilix.Construction.Windows.Controls.SelriniaButton();
-            this.selriniaLabel2 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.selriniaLabel1 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
+            Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem radioItem1 = new Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem();
+            Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem radioItem2 = new Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem();
+            Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem radioItem3 = new Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem();
+            this.btnCancel = new Ixvilix.Construction.Windows.Controls.SfcButton();
+            this.btnOK = new Ixvilix.Construction.Windows.Controls.SfcButton();
+            this.sheMasterList = new Ixvilix.Construction.Windows.Controls.SfcSheet();
+            this.selriniaPanel1 = new Ixvilix.Construction.Windows.Controls.SfcPanel();
+            this.rdoSortType = new Ixvilix.Construction.Windows.Controls.SfcRadioGroup();
+            this.txtCompanyKana = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
+            this.txtCompanyName = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
+            this.selriniaLabel3 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.btnSearch = new Ixvilix.Construction.Windows.Controls.SfcButton();
+            this.selriniaLabel2 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.selriniaLabel1 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
             ((System.ComponentModel.ISupportInitialize)(this.sheMasterList)).BeginInit();
             this.selriniaPanel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txtCompanyKana)).BeginInit();
@@ -234,16 +234,16 @@ namespace Ixvilix.Construction.ManifestPro.MfrCommon
         }
 
         #endregion
-        private Ixvilix.Construction.Windows.Controls.SelriniaButton btnCancel;
-        private Ixvilix.Construction.Windows.Controls.SelriniaButton btnOK;
-        private Ixvilix.Construction.Windows.Controls.SelriniaSheet sheMasterList;
-        private Ixvilix.Construction.Windows.Controls.SelriniaPanel selriniaPanel1;
-        private Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup rdoSortType;
-        private Ixvilix.Construction.Windows.Controls.SelriniaTextBox txtCompanyKana;
-        private Ixvilix.Construction.Windows.Controls.SelriniaTextBox txtCompanyName;
-        private Ixvilix.Construction.Windows.Controls.SelriniaLabel selriniaLabel3;
-        private Ixvilix.Construction.Windows.Controls.SelriniaButton btnSearch;
-        private Ixvilix.Construction.Windows.Controls.SelriniaLabel selriniaLabel2;
-        private Ixvilix.Construction.Windows.Controls.SelriniaLabel selriniaLabel1;
+        private Ixvilix.Construction.Windows.Controls.SfcButton btnCancel;
+        private Ixvilix.Construction.Windows.Controls.SfcButton btnOK;
+        private Ixvilix.Construction.Windows.Controls.SfcSheet sheMasterList;
+        private Ixvilix.Construction.Windows.Controls.SfcPanel selriniaPanel1;
+        private Ixvilix.Construction.Windows.Controls.SfcRadioGroup rdoSortType;
+        private Ixvilix.Construction.Windows.Controls.SfcTextBox txtCompanyKana;
+        private Ixvilix.Construction.Windows.Controls.SfcTextBox txtCompanyName;
+        private Ixvilix.Construction.Windows.Controls.SfcLabel selriniaLabel3;
+        private Ixvilix.Construction.Windows.Controls.SfcButton btnSearch;
+        private Ixvilix.Construction.Windows.Controls.SfcLabel selriniaLabel2;
+        private Ixvilix.Construction.Windows.Controls.SfcLabel selriniaLabel1;
     }
 }

@@ -5,7 +5,7 @@ using Ixvilix.Construction.Systems.Utility;
 
 namespace Ixvilix.Construction.ManifestPro.MfrCommon
 {
-    public partial class SearchCompanyDialog : Windows.Controls.SelriniaForm
+    public partial class SearchCompanyDialog : Windows.Controls.SfcForm
     {
         /// <summary>
         /// 一覧に表示しているデータを変数に保持しておいて、一覧からの選択操作などを行うたびにDBのデータを問い合わせる
@@ -65,7 +65,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrCommon
             }
             // OK depends on the row count because Form_Closing indexes _masterList with the active
             // row.
-            btnOK.Enabled = SelriniaConvert.ToBoolean(sheMasterList.MRows.Count);
+            btnOK.Enabled = SfcConvert.ToBoolean(sheMasterList.MRows.Count);
         }
 
         private void Form_Load(Object sender, EventArgs e)
@@ -84,7 +84,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrCommon
                 var db = new AppDataContext();
                 var masterData = QueryMstCompany.Single(this.SearchResult.CompanyID, db);
 
-                masterData.UsedDate = SelriniaDateTime.NowWithoutMillisecond;
+                masterData.UsedDate = SfcDateTime.NowWithoutMillisecond;
                 db.SubmitChanges();
                 db.Dispose();
             }
@@ -105,13 +105,13 @@ namespace Ixvilix.Construction.ManifestPro.MfrCommon
         private void sheMasterList_Enter(Object sender, EventArgs e)
         {
             this.AcceptButton = this.btnOK;
-            this.ProcessReturnKey = Windows.Controls.SelriniaForm.ProcessReturnKeyItem.None;
+            this.ProcessReturnKey = Windows.Controls.SfcForm.ProcessReturnKeyItem.None;
         }
 
         private void sheMasterList_Leave(Object sender, EventArgs e)
         {
             this.AcceptButton = null;
-            this.ProcessReturnKey = Windows.Controls.SelriniaForm.ProcessReturnKeyItem.NextControl;
+            this.ProcessReturnKey = Windows.Controls.SfcForm.ProcessReturnKeyItem.NextControl;
         }
 
         private void sheMasterList_CellDoubleClick(Object sender, MClickEventArgs e)

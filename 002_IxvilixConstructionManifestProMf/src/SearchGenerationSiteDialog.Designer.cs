@@ -29,15 +29,15 @@ namespace Ixvilix.Construction.ManifestPro.MfrCommon
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SearchGenerationSiteDialog));
-            this.btnCancel = new Ixvilix.Construction.Windows.Controls.SelriniaButton();
-            this.btnOK = new Ixvilix.Construction.Windows.Controls.SelriniaButton();
-            this.sheDataList = new Ixvilix.Construction.Windows.Controls.SelriniaSheet();
-            this.selriniaPanel1 = new Ixvilix.Construction.Windows.Controls.SelriniaPanel();
-            this.txtGenerationSiteName = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
-            this.txtGenerationSiteAddress = new Ixvilix.Construction.Windows.Controls.SelriniaTextBox();
-            this.btnSearch = new Ixvilix.Construction.Windows.Controls.SelriniaButton();
-            this.selriniaLabel2 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-            this.selriniaLabel1 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
+            this.btnCancel = new Ixvilix.Construction.Windows.Controls.SfcButton();
+            this.btnOK = new Ixvilix.Construction.Windows.Controls.SfcButton();
+            this.sheDataList = new Ixvilix.Construction.Windows.Controls.SfcSheet();
+            this.selriniaPanel1 = new Ixvilix.Construction.Windows.Controls.SfcPanel();
+            this.txtGenerationSiteName = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
+            this.txtGenerationSiteAddress = new Ixvilix.Construction.Windows.Controls.SfcTextBox();
+            this.btnSearch = new Ixvilix.Construction.Windows.Controls.SfcButton();
+            this.selriniaLabel2 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+            this.selriniaLabel1 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
             ((System.ComponentModel.ISupportInitialize)(this.sheDataList)).BeginInit();
             this.selriniaPanel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txtGenerationSiteName)).BeginInit();
@@ -198,15 +198,15 @@ namespace Ixvilix.Construction.ManifestPro.MfrCommon
 
         #endregion
 
-        private Ixvilix.Construction.Windows.Controls.SelriniaButton btnCancel;
-        private Ixvilix.Construction.Windows.Controls.SelriniaButton btnOK;
-        private Ixvilix.Construction.Windows.Controls.SelriniaSheet sheDataList;
-        private Ixvilix.Construction.Windows.Controls.SelriniaPanel selriniaPanel1;
-        private Ixvilix.Construction.Windows.Controls.SelriniaButton btnSearch;
-        private Ixvilix.Construction.Windows.Controls.SelriniaLabel selriniaLabel2;
-        private Ixvilix.Construction.Windows.Controls.SelriniaLabel selriniaLabel1;
-        private Ixvilix.Construction.Windows.Controls.SelriniaTextBox txtGenerationSiteName;
-        private Ixvilix.Construction.Windows.Controls.SelriniaTextBox txtGenerationSiteAddress;
+        private Ixvilix.Construction.Windows.Controls.SfcButton btnCancel;
+        private Ixvilix.Construction.Windows.Controls.SfcButton btnOK;
+        private Ixvilix.Construction.Windows.Controls.SfcSheet sheDataList;
+        private Ixvilix.Construction.Windows.Controls.SfcPanel selriniaPanel1;
+        private Ixvilix.Construction.Windows.Controls.SfcButton btnSearch;
+        private Ixvilix.Construction.Windows.Controls.SfcLabel selriniaLabel2;
+        private Ixvilix.Construction.Windows.Controls.SfcLabel selriniaLabel1;
+        private Ixvilix.Construction.Windows.Controls.SfcTextBox txtGenerationSiteName;
+        private Ixvilix.Construction.Windows.Controls.SfcTextBox txtGenerationSiteAddress;
 
 
     }

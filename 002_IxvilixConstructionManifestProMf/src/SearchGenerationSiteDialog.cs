@@ -9,7 +9,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrCommon
     /// <summary>
     /// 排出事業場検索ダイアログ
     /// </summary>
-    public partial class SearchGenerationSiteDialog : Ixvilix.Construction.Windows.Controls.SelriniaForm
+    public partial class SearchGenerationSiteDialog : Ixvilix.Construction.Windows.Controls.SfcForm
     {
         /// <summary>
         /// 検索条件の初期値を指定してインスタンスを初期化します。
@@ -64,7 +64,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrCommon
                 this.sheDataList.ActiveMRowIndex = 0;
 
             // データが存在しない場合は、以下のボタンを無効化
-            this.btnOK.Enabled = Ixvilix.Construction.Systems.Utility.SelriniaConvert.ToBoolean(sheDataList.MRows.Count);
+            this.btnOK.Enabled = Ixvilix.Construction.Systems.Utility.SfcConvert.ToBoolean(sheDataList.MRows.Count);
         }
 
         /// <summary>
@@ -120,7 +120,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrCommon
         {
             // While the sheet has focus, Enter presses OK and closes with the active row.
             this.AcceptButton = this.btnOK;
-            this.ProcessReturnKey = ProcessReturnKeyItem.Disable;
+            this.ProcessReturnKey = ProcessReturnKeyItem.None;
         }
 
         /// <summary>
@@ -133,7 +133,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrCommon
             // Restore Enter handling so pressing Enter in the search boxes does not close the
             // dialog.
             this.AcceptButton = null;
-            this.ProcessReturnKey = ProcessReturnKeyItem.Normal;
+            this.ProcessReturnKey = ProcessReturnKeyItem.NextControl;
         }
 
         /// <summary>
