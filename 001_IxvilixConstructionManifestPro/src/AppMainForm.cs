@@ -50,7 +50,7 @@ namespace Ixvilix.Construction.ManifestPro
         {
             if (this._currentFrame != null)
             {
-                if (this._currentFrame.Close() == false)
+                if (this._currentFrame.RaiseClosing() == true)
                 {
                     return false;
                 }
