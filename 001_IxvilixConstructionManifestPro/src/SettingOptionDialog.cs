@@ -397,8 +397,8 @@ namespace Ixvilix.Construction.ManifestPro
                 this.txtDatabaseBackupFolderPath.Enabled = availability;
                 if (availability == false)
                 {
-                    // Forcing NoBackup keeps the saved mode consistent with the disabled controls.
-                    this.cboDatabaseBackupMode.Value = DatabaseBackupMode.NoBackup;
+                    // Forcing NonBackup keeps the saved mode consistent with the disabled controls.
+                    this.cboDatabaseBackupMode.Value = DatabaseBackupMode.NonBackup;
                 }
             }
         }
