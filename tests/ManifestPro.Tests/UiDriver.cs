@@ -14,7 +14,8 @@ namespace ManifestPro.Tests
     {
         private readonly Queue<Func<Form, bool>> _steps = new Queue<Func<Form, bool>>();
         private readonly Timer _timer = new Timer();
-        private readonly HashSet<Form> _handled = new HashSet<Form>();
+        private readonly HashSet<Form> _seen = new HashSet<Form>();
+        private readonly HashSet<Form> _answered = new HashSet<Form>();
         public readonly List<string> Messages = new List<string>();
 
         public UiDriver()
@@ -29,21 +30,22 @@ namespace ManifestPro.Tests
         {
             _steps.Enqueue(form =>
             {
-                if (!IsMessageBox(form)) return false;
+                if (!IsMessageBox(form) || _answered.Contains(form)) return false;
+                _answered.Add(form);
                 var button = ((Button[])MessageBoxField(form, "buttons")).First(b => b != null && b.Text.Replace("&", "") == buttonText);
-                button.PerformClick();
+                form.BeginInvoke(new Action(button.PerformClick));
                 return true;
             });
             return this;
         }
 
-        /// <summary>Acts on the next form of type T that opens (e.g. to fill it and click OK).</summary>
+        /// <summary>Acts on the next form of type T that is open (e.g. to fill it and click OK).</summary>
         public UiDriver On<T>(Action<T> act) where T : Form
         {
             _steps.Enqueue(form =>
             {
-                if (!(form is T)) return false;
-                act((T)form);
+                if (!(form is T) || IsMessageBox(form)) return false;
+                form.BeginInvoke(new Action(() => act((T)form)));
                 return true;
             });
             return this;
@@ -53,25 +55,20 @@ namespace ManifestPro.Tests
 
         private void Step()
         {
-            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+            var forms = Application.OpenForms.Cast<Form>().Where(form => form.Visible).Reverse().ToList();
+            foreach (Form form in forms.Where(form => IsMessageBox(form) && _seen.Add(form)))
             {
-                if (_handled.Contains(form) || !form.Visible) continue;
-                if (IsMessageBox(form)) Messages.Add((string)MessageBoxField(form, "msgbox_text"));
-                _handled.Add(form);
-                if (_steps.Count > 0 && _steps.Peek()(form))
-                {
-                    _steps.Dequeue();
-                }
-                else if (IsMessageBox(form))
-                {
-                    // An unexpected message box is closed so the test does not hang; its text is kept.
-                    form.DialogResult = DialogResult.Cancel;
-                }
-                else
-                {
-                    _handled.Remove(form);
-                }
+                Messages.Add((string)MessageBoxField(form, "msgbox_text"));
+            }
+            if (_steps.Count > 0 && forms.Any(form => _steps.Peek()(form)))
+            {
+                _steps.Dequeue();
                 return;
+            }
+            // A message box that no step answers is closed so the test does not hang; its text is kept.
+            foreach (Form form in forms.Where(form => IsMessageBox(form) && _answered.Add(form)))
+            {
+                form.DialogResult = DialogResult.Cancel;
             }
         }
 

@@ -1,0 +1,79 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Ixvilix.Construction.ManifestPro;
+using Ixvilix.Construction.ManifestPro.MfrCommon;
+using Ixvilix.Construction.Windows.Controls;
+using Xunit;
+
+namespace ManifestPro.Tests
+{
+    [Collection("Program")]
+    public class SystemDialogTests
+    {
+        public SystemDialogTests()
+        {
+            TestEnvironment.UseNewDatabase();
+        }
+
+        private static T Field<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+        }
+
+        [Fact]
+        public void MainWindowPicksTheFactoryAndLoadsSysSettings()
+        {
+            AppSettings.ProFile.Database.TargetFactoryID = -1;
+            AppSettings.ProFile.Database.BackupMode = DatabaseBackupMode.AlwaysBackup;
+            using (var ui = new UiDriver())
+            using (var form = new AppMainForm())
+            {
+                ui.On<AppMainForm>(main => main.Close());
+                Application.Run(form);
+            }
+            Assert.Equal(1, AppSettings.ProFile.Database.TargetFactoryID);
+            Assert.Equal("4.2", AppSettings.GetSysSettingsValue<string>("Database", "DBVersion"));
+            Assert.Single(Directory.GetFiles(AppSettings.ProFile.Database.BackupFolderPath, "*_Auto.zdb"));
+        }
+
+        [Fact]
+        public void SettingOptionDialogSavesToTheSettingsFileAndSysSettings()
+        {
+            using (var ui = new UiDriver())
+            using (var dlg = new SettingOptionDialog())
+            {
+                ui.On<SettingOptionDialog>(form =>
+                {
+                    Field<SfcTextBox>(form, "txtPrintCompanyName").Value = "テスト建設";
+                    Field<SfcTextBox>(form, "txtFactoryName").Value = "第二工場";
+                    Field<SfcTextBox>(form, "txtSettingName_00").Value = "設定パターンＡ";
+                    Field<SfcButton>(form, "btnOK").PerformClick();
+                });
+                Assert.Equal(DialogResult.OK, dlg.ShowDialog());
+            }
+
+            AppSettings.LoadSysSettings();
+            Assert.Equal("テスト建設", AppSettings.GetSysSettingsValue<string>("CompanyInfo", "PrintCompanyName"));
+            Assert.Equal("第二工場", AppSettings.GetSysFactory().FactoryName);
+            Assert.Contains("設定パターンＡ", File.ReadAllText(AppSettings.ProFilePath));
+        }
+
+        [Fact]
+        public void SettingOptionDialogRefusesAPrinterThatIsNotInstalled()
+        {
+            AppSettings.ProFile.PrintSettings[0].PrinterName = "NoSuchPrinter";
+            using (var ui = new UiDriver())
+            using (var dlg = new SettingOptionDialog())
+            {
+                ui.On<SettingOptionDialog>(form =>
+                {
+                    Field<SfcComboBox>(form, "cboPrinterName_00").Value = "NoSuchPrinter";
+                    Field<SfcButton>(form, "btnOK").PerformClick();
+                }).Answer("OK").On<SettingOptionDialog>(form => Field<SfcButton>(form, "btnCancel").PerformClick());
+                dlg.ShowDialog();
+                Assert.Contains("プリンタ名が正しく設定されていません。", ui.Messages);
+            }
+        }
+    }
+}
