@@ -97,7 +97,9 @@ namespace Ixvilix.Construction.ManifestPro
         {
             targetCombo.Items.Clear();
 
-            if (printerName != null)
+            // A printer that is not installed has no trays. Mono throws when PrinterName names one,
+            // where Windows gives an empty PaperSources, so it is not asked there.
+            if (printerName != null && PrinterSettings.InstalledPrinters.Cast<string>().Contains(printerName))
             {
                 // PaperSources is read from the printer named here, not from the default printer.
                 PrinterSettings printerSettings = new PrinterSettings();
