@@ -22,6 +22,8 @@ namespace Ixvilix.Construction.ManifestPro
             this.mnuRestore = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuCreateDatabase = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuExit = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuReport = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuOutputCsv2081 = new System.Windows.Forms.ToolStripMenuItem();
             this.pnlFrame = new System.Windows.Forms.Panel();
             this.menuMain.SuspendLayout();
             this.SuspendLayout();
@@ -29,6 +31,7 @@ namespace Ixvilix.Construction.ManifestPro
             // menuMain
             //
             this.menuMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuReport,
             this.mnuSystem});
             this.menuMain.Name = "menuMain";
             //
@@ -58,6 +61,16 @@ namespace Ixvilix.Construction.ManifestPro
             this.mnuExit.Name = "mnuExit";
             this.mnuExit.Text = "終了(&X)";
             this.mnuExit.Click += new System.EventHandler(this.mnuExit_Click);
+            //
+            // mnuReport
+            //
+            this.mnuReport.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuOutputCsv2081});
+            this.mnuReport.Name = "mnuReport";
+            this.mnuReport.Text = "帳票(&R)";
+            this.mnuOutputCsv2081.Name = "mnuOutputCsv2081";
+            this.mnuOutputCsv2081.Text = "CSV データ出力";
+            this.mnuOutputCsv2081.Click += new System.EventHandler(this.mnuOutputCsv2081_Click);
             //
             // pnlFrame
             //
@@ -90,6 +103,8 @@ namespace Ixvilix.Construction.ManifestPro
         private System.Windows.Forms.ToolStripMenuItem mnuRestore;
         private System.Windows.Forms.ToolStripMenuItem mnuCreateDatabase;
         private System.Windows.Forms.ToolStripMenuItem mnuExit;
+        private System.Windows.Forms.ToolStripMenuItem mnuReport;
+        private System.Windows.Forms.ToolStripMenuItem mnuOutputCsv2081;
         private System.Windows.Forms.Panel pnlFrame;
     }
 }

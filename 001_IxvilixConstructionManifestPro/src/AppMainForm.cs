@@ -266,5 +266,17 @@ namespace Ixvilix.Construction.ManifestPro
         }
 
         #endregion
+
+        #region 帳票（ユニット 2000）
+
+        private void mnuOutputCsv2081_Click(object sender, EventArgs e)
+        {
+            using (var dlg = new MfrUnit2000.OutputCsv2081Dialog())
+            {
+                dlg.ShowDialog(this);
+            }
+        }
+
+        #endregion
     }
 }

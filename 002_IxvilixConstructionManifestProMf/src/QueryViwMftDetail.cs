@@ -122,6 +122,13 @@ namespace Ixvilix.Construction.ManifestPro.MfrCommon
                             select item;
 
                     break;
+
+                case SortType.IssueNo:
+                    query = from item in query
+                            orderby item.IssueNo, item.HeaderID, item.SlipID, item.WasteID
+                            select item;
+
+                    break;
             }
 
             // The query runs here, while dataContext is still open. The caller owns the context
@@ -833,7 +840,9 @@ namespace Ixvilix.Construction.ManifestPro.MfrCommon
             /// <summary>排出事業者。</summary>
             GeneratorID = 2,
             /// <summary>発生場所。</summary>
-            GenerationSite = 3
+            GenerationSite = 3,
+            /// <summary>交付番号。</summary>
+            IssueNo = 4
         }
 
         /// <summary>
