@@ -13,7 +13,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
     /// <summary>
     /// 規定値設定画面
     /// </summary>
-    public partial class SettingDefaultDialog : SelriniaForm
+    public partial class SettingDefaultDialog : SfcForm
     {
         #region メソッド
 
@@ -54,7 +54,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
 
             // The second argument is as many zeros as the field's InputLength; for example, 7
             // gives "0000000". It has the same form as the "00" used for waste IDs.
-            txtIssueNoSN.Value = SelriniaConvert.ToString(tableSlip.IssueNoSN, string.Empty.PadLeft(txtIssueNoSN.InputLength, '0'));
+            txtIssueNoSN.Value = SfcConvert.ToString(tableSlip.IssueNoSN, string.Empty.PadLeft(txtIssueNoSN.InputLength, '0'));
             numIssueNoCD.Value = tableSlip.IssueNoCD;
             rdoUnitType.Value = tableSlip.UnitType;
             rdoStateType.Value = tableSlip.StateType;
@@ -129,7 +129,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
                 // example, WasteID 1 gives "IsChecked01" and "Quantity01", and WasteID 12 gives
                 // "Quantity12". Every detail row's WasteID must have matching cells on row 0, and
                 // SaveScreen builds the keys the same way.
-                string wasteIDString = SelriniaConvert.ToString(item.WasteID, "00");
+                string wasteIDString = SfcConvert.ToString(item.WasteID, "00");
                 sheDetail.Cells[0, "IsChecked" + wasteIDString].Value = item.IsChecked;
                 sheDetail.Cells[0, "Quantity" + wasteIDString].Value = item.Quantity;
             }
@@ -175,7 +175,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
 
             // The text is converted back to a nullable long, so any leading zeros shown on screen
             // are not kept in the stored number.
-            tableSlip.IssueNoSN = SelriniaConvert.ToInt64Nullable(txtIssueNoSN.Value);
+            tableSlip.IssueNoSN = SfcConvert.ToInt64Nullable(txtIssueNoSN.Value);
             tableSlip.IssueNoCD = (int?)numIssueNoCD.Value;
             tableSlip.UnitType = rdoUnitType.Value;
             tableSlip.StateType = rdoStateType.Value;
@@ -243,7 +243,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
 
             foreach (TrnMftDetail item in tableDetail)
             {
-                string wasteIDString = SelriniaConvert.ToString(item.WasteID, "00");
+                string wasteIDString = SfcConvert.ToString(item.WasteID, "00");
                 // Only detail rows that already exist are updated. No row is inserted, so a cell
                 // whose WasteID has no row is never saved. The cast unboxes the cell value, so the
                 // cell must hold an int or null.
@@ -264,7 +264,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
         /// 区分による画面有効/無効設定
         /// </summary>
         /// <param name="chkIsBlank"></param>
-        private void SettingsIsBlank(SelriniaCheckBox chkIsBlank)
+        private void SettingsIsBlank(SfcCheckBox chkIsBlank)
         {
             // The checkbox holds an int, and only 1 counts as blank. Zero or null leaves the
             // section enabled.
@@ -374,7 +374,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
                 // The prompt appears only when the dialog closes with Cancel, which includes the
                 // title-bar close box, and something has changed. Cancel keeps the dialog open,
                 // and No closes it without saving.
-                DialogResult savecheckdresult = SelriniaMessageBox.Show("内容が変更されています。保存しますか？", SelriniaMessageBoxStyle.YesNoCancel);
+                DialogResult savecheckdresult = SfcMessageBox.Show("内容が変更されています。保存しますか？", SfcMessageBoxStyle.YesNoCancel);
                 switch (savecheckdresult)
                 {
                     case DialogResult.Cancel:
@@ -466,7 +466,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
         /// <summary>
         /// コントロールの値変更時のイベント
         /// </summary>
-        private void selriniaControl_ValueModified(object sender, EventArgs e)
+        private void sfcControl_ValueModified(object sender, EventArgs e)
         {
             if (sender == sheDetail)
             {
@@ -503,19 +503,19 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
             {
                 ScreenControler.LoadAddressFromID(numFinalDisposalSiteID, txtFinalDisposalSiteZipCode, txtFinalDisposalSiteAddress, txtFinalDisposalSiteName, txtFinalDisposalSiteTelNo);
             }
-            else if (sender is SelriniaCheckBox)
+            else if (sender is SfcCheckBox)
             {
                 // Any checkbox wired to this handler reaches SettingsIsBlank, which ignores boxes
                 // it does not list. This branch is tested last so the specific senders above are
                 // matched first.
-                SettingsIsBlank((SelriniaCheckBox)sender);
+                SettingsIsBlank((SfcCheckBox)sender);
             }
         }
 
         /// <summary>
         /// フォーカスが離れた際のイベント
         /// </summary>
-        private void selriniaControl_Leave(object sender, EventArgs e)
+        private void sfcControl_Leave(object sender, EventArgs e)
         {
             if (sender == rdoUnitType)
             {
@@ -541,7 +541,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
         /// <summary>
         /// シートのフォーカスが移動した際のイベント
         /// </summary>
-        private void selriniaSheet_LeaveCell(object sender, MLeaveCellEventArgs e)
+        private void sfcSheet_LeaveCell(object sender, MLeaveCellEventArgs e)
         {
             if (sender == sheDetail)
             {
@@ -560,7 +560,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
                 else if (e.MoveStatus == MoveStatus.BackTab)
                 {
                     // Shift+Tab on the first cell sends focus back to the previous control. This
-                    // key must match the one used in selriniaControl_Leave.
+                    // key must match the one used in sfcControl_Leave.
                     if (sheDetail.ActiveCellKey == "IsChecked01")
                     {
                         SelectNextControl(ActiveControl, false, true, true, true);

@@ -12,10 +12,6 @@ using Ixvilix.Construction.Systems.IO;
 using Ixvilix.Construction.Systems.Utility;
 using Ixvilix.Construction.Systems.DB;
 
-using Ixvilix.Construction.MfrCommon;
-using Ixvilix.Construction.MfrCommon.Utility;
-using SfcCommon = Ixvilix.Construction.MfrCommon;
-using SDA = Ixvilix.Construction.MfrCommon.SearchDialogAccessor;
 
 namespace Ixvilix.Construction.ManifestPro.MfrUnit1000 {
 	/// <summary>
