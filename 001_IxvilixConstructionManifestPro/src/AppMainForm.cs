@@ -266,5 +266,17 @@ namespace Ixvilix.Construction.ManifestPro
         }
 
         #endregion
+
+        #region マニフェスト（ユニット 1000）
+
+        private void mnuSettingDefault_Click(object sender, EventArgs e)
+        {
+            using (var dlg = new MfrUnit1000.SettingDefaultDialog())
+            {
+                dlg.ShowDialog(this);
+            }
+        }
+
+        #endregion
     }
 }
