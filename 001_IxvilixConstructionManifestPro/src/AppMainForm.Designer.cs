@@ -24,6 +24,8 @@ namespace Ixvilix.Construction.ManifestPro
             this.mnuExit = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuReport = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuOutputCsv2081 = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuManifest = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuSettingDefault = new System.Windows.Forms.ToolStripMenuItem();
             this.pnlFrame = new System.Windows.Forms.Panel();
             this.menuMain.SuspendLayout();
             this.SuspendLayout();
@@ -31,6 +33,7 @@ namespace Ixvilix.Construction.ManifestPro
             // menuMain
             //
             this.menuMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuManifest,
             this.mnuReport,
             this.mnuSystem});
             this.menuMain.Name = "menuMain";
@@ -71,6 +74,15 @@ namespace Ixvilix.Construction.ManifestPro
             this.mnuOutputCsv2081.Name = "mnuOutputCsv2081";
             this.mnuOutputCsv2081.Text = "CSV データ出力";
             this.mnuOutputCsv2081.Click += new System.EventHandler(this.mnuOutputCsv2081_Click);
+            // mnuManifest
+            //
+            this.mnuManifest.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuSettingDefault});
+            this.mnuManifest.Name = "mnuManifest";
+            this.mnuManifest.Text = "マニフェスト(&M)";
+            this.mnuSettingDefault.Name = "mnuSettingDefault";
+            this.mnuSettingDefault.Text = "画面の規定値設定";
+            this.mnuSettingDefault.Click += new System.EventHandler(this.mnuSettingDefault_Click);
             //
             // pnlFrame
             //
@@ -105,6 +117,8 @@ namespace Ixvilix.Construction.ManifestPro
         private System.Windows.Forms.ToolStripMenuItem mnuExit;
         private System.Windows.Forms.ToolStripMenuItem mnuReport;
         private System.Windows.Forms.ToolStripMenuItem mnuOutputCsv2081;
+        private System.Windows.Forms.ToolStripMenuItem mnuManifest;
+        private System.Windows.Forms.ToolStripMenuItem mnuSettingDefault;
         private System.Windows.Forms.Panel pnlFrame;
     }
 }

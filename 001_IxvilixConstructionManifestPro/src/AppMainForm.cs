@@ -267,6 +267,18 @@ namespace Ixvilix.Construction.ManifestPro
 
         #endregion
 
+        #region マニフェスト（ユニット 1000）
+
+        private void mnuSettingDefault_Click(object sender, EventArgs e)
+        {
+            using (var dlg = new MfrUnit1000.SettingDefaultDialog())
+            {
+                dlg.ShowDialog(this);
+            }
+        }
+
+        #endregion
+
         #region 帳票（ユニット 2000）
 
         private void mnuOutputCsv2081_Click(object sender, EventArgs e)
