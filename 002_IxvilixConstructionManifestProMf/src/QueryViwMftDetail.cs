@@ -122,6 +122,20 @@ namespace Ixvilix.Construction.ManifestPro.MfrCommon
                             select item;
 
                     break;
+
+                case SortType.FinalDisposalDate:
+                    query = from item in query
+                            orderby item.FinalDisposalDate, item.HeaderID, item.SlipID, item.WasteID
+                            select item;
+
+                    break;
+
+                case SortType.Waste:
+                    query = from item in query
+                            orderby item.WasteID, item.IssueDate, item.HeaderID, item.SlipID
+                            select item;
+
+                    break;
             }
 
             // The query runs here, while dataContext is still open. The caller owns the context
@@ -833,7 +847,11 @@ namespace Ixvilix.Construction.ManifestPro.MfrCommon
             /// <summary>排出事業者。</summary>
             GeneratorID = 2,
             /// <summary>発生場所。</summary>
-            GenerationSite = 3
+            GenerationSite = 3,
+            /// <summary>最終処分日。</summary>
+            FinalDisposalDate = 4,
+            /// <summary>廃棄物。</summary>
+            Waste = 5
         }
 
         /// <summary>

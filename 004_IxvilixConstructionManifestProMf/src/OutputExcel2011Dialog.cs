@@ -64,13 +64,13 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit2000 {
             }
             if (result == DialogResult.OK) {
                 var exists = QueryViwMftDetail.Exists(
-                    fromFinalDisposalDate: dteFromDate.Value
-                    , toFinalDisposalDate: dteToDate.Value
+                    fromIssueDate: dteFromDate.Value
+                    , toIssueDate: dteToDate.Value
                     , generatorID: (int?)numGeneratorID.Value
                     , generatorName: txtGeneratorName.Value
-                    , wasteID: null
-                    , contractYes: SfcConvert.ToBoolean(chkContractYes.Value.Value)
-                    , contractNo: SfcConvert.ToBoolean(chkContractNo.Value.Value)
+                    , carrierID: null
+                    , isContractYes: SfcConvert.ToBoolean(chkContractYes.Value.Value)
+                    , isContractNo: SfcConvert.ToBoolean(chkContractNo.Value.Value)
                     );
                 if (!exists) {
                     SfcMessageBox.Show("条件に該当するデータが存在しません。", SfcMessageBoxStyle.Warning);
@@ -87,13 +87,13 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit2000 {
             var blankContractArea = SfcConvert.ToBoolean(chkBlankContract.Value.Value);
             // 出力用データの取得
             var rows = QueryViwMftDetail.ToList(
-                fromFinalDisposalDate: dteFromDate.Value
-                , toFinalDisposalDate: dteToDate.Value
+                fromIssueDate: dteFromDate.Value
+                , toIssueDate: dteToDate.Value
                 , generatorID: (int?)numGeneratorID.Value
                 , generatorName: txtGeneratorName.Value
-                , wasteID: null
-                , contractYes: (chkContractYes.Value == 1)
-                , contractNo: (chkContractNo.Value == 1)
+                , carrierID: null
+                , isContractYes: (chkContractYes.Value == 1)
+                , isContractNo: (chkContractNo.Value == 1)
                 , sortType: QueryViwMftDetail.SortType.FinalDisposalDate
                 );
             // A single null key puts every row into one group, which becomes the combined sheet.

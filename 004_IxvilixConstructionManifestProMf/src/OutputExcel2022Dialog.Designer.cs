@@ -22,20 +22,20 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit2000
 		private void InitializeComponent()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(OutputExcel2022Dialog));
-			Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem radioItem1 = new Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem();
-			Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem radioItem2 = new Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem();
-			this.btnOutput = new Ixvilix.Construction.Windows.Controls.SelriniaButton();
-			this.btnCancel = new Ixvilix.Construction.Windows.Controls.SelriniaButton();
-			this.dteToDate = new Ixvilix.Construction.Windows.Controls.SelriniaDateBox();
-			this.dteFromDate = new Ixvilix.Construction.Windows.Controls.SelriniaDateBox();
-			this.selriniaLabel4 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-			this.selriniaLabel1 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-			this.selriniaPanel1 = new Ixvilix.Construction.Windows.Controls.SelriniaPanel();
-			this.chkContractYes = new Ixvilix.Construction.Windows.Controls.SelriniaCheckBox();
-			this.chkContractNo = new Ixvilix.Construction.Windows.Controls.SelriniaCheckBox();
-			this.selriniaLabel11 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
-			this.rdoSortType = new Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup();
-			this.selriniaLabel2 = new Ixvilix.Construction.Windows.Controls.SelriniaLabel();
+			Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem radioItem1 = new Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem();
+			Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem radioItem2 = new Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem();
+			this.btnOutput = new Ixvilix.Construction.Windows.Controls.SfcButton();
+			this.btnCancel = new Ixvilix.Construction.Windows.Controls.SfcButton();
+			this.dteToDate = new Ixvilix.Construction.Windows.Controls.SfcDateBox();
+			this.dteFromDate = new Ixvilix.Construction.Windows.Controls.SfcDateBox();
+			this.selriniaLabel4 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+			this.selriniaLabel1 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+			this.selriniaPanel1 = new Ixvilix.Construction.Windows.Controls.SfcPanel();
+			this.chkContractYes = new Ixvilix.Construction.Windows.Controls.SfcCheckBox();
+			this.chkContractNo = new Ixvilix.Construction.Windows.Controls.SfcCheckBox();
+			this.selriniaLabel11 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
+			this.rdoSortType = new Ixvilix.Construction.Windows.Controls.SfcRadioGroup();
+			this.selriniaLabel2 = new Ixvilix.Construction.Windows.Controls.SfcLabel();
 			((System.ComponentModel.ISupportInitialize)(this.dteToDate)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.dteFromDate)).BeginInit();
 			this.selriniaPanel1.SuspendLayout();
@@ -220,17 +220,17 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit2000
 			this.ResumeLayout(false);
 		}
 
-		private Ixvilix.Construction.Windows.Controls.SelriniaButton btnOutput;
-		private Ixvilix.Construction.Windows.Controls.SelriniaButton btnCancel;
-		private Ixvilix.Construction.Windows.Controls.SelriniaDateBox dteToDate;
-		private Ixvilix.Construction.Windows.Controls.SelriniaDateBox dteFromDate;
-		private Ixvilix.Construction.Windows.Controls.SelriniaLabel selriniaLabel4;
-		private Ixvilix.Construction.Windows.Controls.SelriniaLabel selriniaLabel1;
-		private Ixvilix.Construction.Windows.Controls.SelriniaPanel selriniaPanel1;
-		private Ixvilix.Construction.Windows.Controls.SelriniaCheckBox chkContractYes;
-		private Ixvilix.Construction.Windows.Controls.SelriniaCheckBox chkContractNo;
-		private Ixvilix.Construction.Windows.Controls.SelriniaLabel selriniaLabel11;
-		private Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup rdoSortType;
-		private Ixvilix.Construction.Windows.Controls.SelriniaLabel selriniaLabel2;
+		private Ixvilix.Construction.Windows.Controls.SfcButton btnOutput;
+		private Ixvilix.Construction.Windows.Controls.SfcButton btnCancel;
+		private Ixvilix.Construction.Windows.Controls.SfcDateBox dteToDate;
+		private Ixvilix.Construction.Windows.Controls.SfcDateBox dteFromDate;
+		private Ixvilix.Construction.Windows.Controls.SfcLabel selriniaLabel4;
+		private Ixvilix.Construction.Windows.Controls.SfcLabel selriniaLabel1;
+		private Ixvilix.Construction.Windows.Controls.SfcPanel selriniaPanel1;
+		private Ixvilix.Construction.Windows.Controls.SfcCheckBox chkContractYes;
+		private Ixvilix.Construction.Windows.Controls.SfcCheckBox chkContractNo;
+		private Ixvilix.Construction.Windows.Controls.SfcLabel selriniaLabel11;
+		private Ixvilix.Construction.Windows.Controls.SfcRadioGroup rdoSortType;
+		private Ixvilix.Construction.Windows.Controls.SfcLabel selriniaLabel2;
 	}
 }

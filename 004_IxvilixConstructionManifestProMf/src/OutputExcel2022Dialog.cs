@@ -13,7 +13,7 @@ using QE = Ixvilix.Construction.ManifestPro.MfrCommon.QueryViwMftDetail;
  
 namespace Ixvilix.Construction.ManifestPro.MfrUnit2000
 {
-	public partial class OutputExcel2022Dialog : SelriniaForm
+	public partial class OutputExcel2022Dialog : SfcForm
 	{
 		private string _outputFolderPath;
 		private string _outputFileName;
@@ -52,7 +52,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit2000
 				// 契約書＝あり、なしの両方、未選択
 				if (chkContractYes.Value == 0 && chkContractNo.Value == 0)
 				{
-					SelriniaMessageBox.Show("出力対象の「契約書あり・なし」が設定されていません。", SelriniaMessageBoxStyle.Exclamation);
+					SfcMessageBox.Show("出力対象の「契約書あり・なし」が設定されていません。", SfcMessageBoxStyle.Exclamation);
 					result = DialogResult.Cancel;
 				}
 			}
@@ -62,11 +62,11 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit2000
 				// データが存在しない場合
 				if (!QE.Exists(
 					dteFromDate.Value,
-					dteToDate.Value,
-					chkContractYes: SelriniaConvert.ToBoolean(chkContractYes.Value.Value),
-					chkContractNo: SelriniaConvert.ToBoolean(chkContractNo.Value.Value)))
+					dteToDate.Value, null, null, null,
+					isContractYes: SfcConvert.ToBoolean(chkContractYes.Value.Value),
+					isContractNo: SfcConvert.ToBoolean(chkContractNo.Value.Value)))
 				{
-					SelriniaMessageBox.Show("条件に該当するデータが存在しません。", SelriniaMessageBoxStyle.Exclamation);
+					SfcMessageBox.Show("条件に該当するデータが存在しません。", SfcMessageBoxStyle.Exclamation);
 					result = DialogResult.Cancel;
 				}
 			}
@@ -76,7 +76,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit2000
 		 
 		private void OutputExcel(string outputFilePath)
 		{
-			SelriniaExcelIO excel = new SelriniaExcelIO();
+			SfcExcelIO excel = new SfcExcelIO();
 			excel.Open(outputFilePath);
 			// The time is read once so every sheet shows the same output date.
 			DateTime systemDateTime = DateTime.Now;
@@ -84,12 +84,12 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit2000
 			// データを取得する
 			QE.SortType2022 sortType = (rdoSortType.Value == 1)
 				? QE.SortType2022.GenerationSite
-				: QE.SortType2022.Carrier;
+				: QE.SortType2022.Subcontractor;
 			List<QE.Report2022> data = QE.ToReport2022(
 				dteFromDate.Value,
 				dteToDate.Value,
-				chkContractYes: (chkContractYes.Value == 1),
-				chkContractNo: (chkContractNo.Value == 1),
+				isContractYes: (chkContractYes.Value == 1),
+				isContractNo: (chkContractNo.Value == 1),
 				sortType: sortType);
 
 			// Each prefecture is grouped twice: once as a whole with WasteID null, and once per
@@ -128,13 +128,13 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit2000
 			foreach (var grData in sortData)
 			{
 				// 都道府県・廃棄物ごとにシートを複製する
-				SelriniaExcelSheet sheet = excel["ETF_2022"];
+				SfcExcelSheet sheet = excel["ETF_2022"];
 				string sheetName = grData.Key.GenerationSitePrefectureName;
 				if (grData.Key.WasteID != null)
 				{
 					// A WasteID of 5 gives a name like "<prefecture>-05_<waste name>".
 					// Prefecture-wide sheets carry the prefecture name alone.
-					sheetName += "-" + SelriniaConvert.ToString(grData.Key.WasteID, "00");
+					sheetName += "-" + SfcConvert.ToString(grData.Key.WasteID, "00");
 					sheetName += "_" + grData.Key.WasteName;
 				}
 				excel.CopySheet(sheetName);
@@ -142,7 +142,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit2000
 				// コピーしたシートを指定する
 				sheet = excel[sheetName];
 				// データの設定
-				var groupBy = new Dictionary<GroupKey, List<QE.Report2022>>(new SelriniaSqlEqualityComparer<GroupKey>());
+				var groupBy = new Dictionary<GroupKey, List<QE.Report2022>>(new SfcSqlEqualityComparer<GroupKey>());
 				string fieldSubTitleName = null;
 				string fieldSubTotalPrefix = null;
 				switch (sortType)
@@ -158,12 +158,12 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit2000
 										GenerationSiteName = row.GenerationSiteName,
 									} into g
 								select g
-							).ToDictionary(row2 => row2.Key, row2 => row2.ToList(), new SelriniaSqlEqualityComparer<GroupKey>());
+							).ToDictionary(row2 => row2.Key, row2 => row2.ToList(), new SfcSqlEqualityComparer<GroupKey>());
 							fieldSubTitleName = "(事業場順)";
 							fieldSubTotalPrefix = "【事業場 計】";
 						}
 						break;
-					case QE.SortType2022.Carrier:
+					case QE.SortType2022.Subcontractor:
 						{
 							groupBy = (
 								from row in grData
@@ -182,7 +182,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit2000
 										DisposerName = row.DisposerName,
 									} into g
 								select g
-							).ToDictionary(row2 => row2.Key, row2 => row2.ToList(), new SelriniaSqlEqualityComparer<GroupKey>());
+							).ToDictionary(row2 => row2.Key, row2 => row2.ToList(), new SfcSqlEqualityComparer<GroupKey>());
 							fieldSubTitleName = "(委託先順)";
 							fieldSubTotalPrefix = "【委託先 計】";
 						}
@@ -207,11 +207,11 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit2000
 				// to-date leaves the end empty.
 				if (dteFromDate.Value != null)
 				{
-					reportDate = SelriniaConvert.ToString(dteFromDate.Value.Value, "yyyy年MM月dd日") + " ～ ";
+					reportDate = SfcConvert.ToString(dteFromDate.Value.Value, "yyyy年MM月dd日") + " ～ ";
 				}
 				if (dteToDate.Value != null)
 				{
-					reportDate += SelriniaConvert.ToString(dteToDate.Value.Value, "yyyy年MM月dd日");
+					reportDate += SfcConvert.ToString(dteToDate.Value.Value, "yyyy年MM月dd日");
 				}
 				sheet["ReportDate"].Value = reportDate;
 				// 出力日
@@ -219,7 +219,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit2000
 				// フッタ
 				sheet.SetFooterProperty(
 					AppSettings.GetSysSettingsValue<string>("CompanyInfo", "PrintCompanyName"),
-					SelriniaExcelSheet.PageSetupAlign.Center);
+					SfcExcelSheet.PageSetupAlign.Center);
 	 
 				// 一覧データ部分の生成
 				var arrayObject = new object[dataRows, 16];
@@ -255,19 +255,19 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit2000
 					// 小計
 					int col = 12;
 					arrayObject[rowIndex, col++] = fieldSubTotalPrefix;
-					arrayObject[rowIndex, col++] = SelriniaMath.GetSummary(grGenSitePref.Value.Select(r => r.SumQuantity));
+					arrayObject[rowIndex, col++] = SfcMath.GetSummary(grGenSitePref.Value.Select(r => r.SumQuantity));
 					col++;
 					// DataCount is turned into decimal? so the same summing helper serves both
 					// columns.
-					arrayObject[rowIndex, col++] = SelriniaMath.GetSummary(grGenSitePref.Value.Select(r => r.DataCount == null ? (decimal?)null : (decimal)r.DataCount));
+					arrayObject[rowIndex, col++] = SfcMath.GetSummary(grGenSitePref.Value.Select(r => r.DataCount == null ? (decimal?)null : (decimal)r.DataCount));
 					rowIndex++;
 				}
 				// データ配列を反映
 				sheet["DataArea"].ArrayObject = arrayObject;
  
 				// 合計
-				sheet["SumQuantity"].Value = SelriniaMath.GetSummary(grData.Select(r => r.SumQuantity));
-				sheet["SumDataCount"].Value = SelriniaMath.GetSummary(grData.Select(r => r.DataCount == null ? (decimal?)null : (decimal)r.DataCount));
+				sheet["SumQuantity"].Value = SfcMath.GetSummary(grData.Select(r => r.SumQuantity));
+				sheet["SumDataCount"].Value = SfcMath.GetSummary(grData.Select(r => r.DataCount == null ? (decimal?)null : (decimal)r.DataCount));
 			}
  
 			excel.DeleteWorksheet("ETF_2022");
@@ -304,7 +304,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit2000
 			string defaultFilePath = Path.Combine(_outputFolderPath, _outputFileName);
 			string defaultExt = "xlsx";
 			string filter = "Excel 2007 ブック (*.xlsx)|*.xlsx|全てのファイル (*.*)|*.*";
-			string outputFilePath = SelriniaFile.SaveDialog(defaultFilePath, defaultExt, filter, true);
+			string outputFilePath = SfcFile.SaveDialog(defaultFilePath, defaultExt, filter, true);
 			// Null means the save dialog was cancelled.
 			if (outputFilePath == null) { return; }
  
@@ -323,7 +323,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit2000
 			}
 			catch
 			{
-				SelriniaMessageBox.Show("ファイルが作成できません。エクセルが開かれていないか確認してください。", SelriniaMessageBoxStyle.Exclamation);
+				SfcMessageBox.Show("ファイルが作成できません。エクセルが開かれていないか確認してください。", SfcMessageBoxStyle.Exclamation);
 				return;
 			}
 			// 画面制御
@@ -336,7 +336,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit2000
 			Cursor = Cursors.Default;
 			Enabled = true;
 			// 出力ファイルを開く
-			Process.Start(SelriniaExcelIO.AppName, SelriniaString.Quoting(outputFilePath));
+			Process.Start(SfcExcelIO.AppName, SfcString.Quoting(outputFilePath));
 		}
 	}
 }

@@ -674,7 +674,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit2000
         private void btnSearch_Click(object sender, EventArgs e)
         {//検索
 
-            var item = QueryMstCompany.ShowSearchDialog();
+            var item = QueryMstCompany.ShowSearchDialog(null);
 
             if (item != null)
             {
