@@ -150,13 +150,12 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit2000
 					case QE.SortType2022.GenerationSite:
 						{
 							groupBy = (
-								from row in grData
-								group row by
+								from g in grData.GroupBy(row =>
 									new GroupKey
 									{
 										GenerationSiteAddress = row.GenerationSiteAddress,
 										GenerationSiteName = row.GenerationSiteName,
-									} into g
+									}, new SfcSqlEqualityComparer<GroupKey>())
 								select g
 							).ToDictionary(row2 => row2.Key, row2 => row2.ToList(), new SfcSqlEqualityComparer<GroupKey>());
 							fieldSubTitleName = "(事業場順)";
@@ -166,8 +165,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit2000
 					case QE.SortType2022.Subcontractor:
 						{
 							groupBy = (
-								from row in grData
-								group row by
+								from g in grData.GroupBy(row =>
 									new GroupKey
 									{
 										Carrier1ID = row.Carrier1ID,
@@ -180,7 +178,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit2000
 										DisposalSiteAddress = row.DisposalSiteAddress,
 										DisposerID = row.DisposerID,
 										DisposerName = row.DisposerName,
-									} into g
+									}, new SfcSqlEqualityComparer<GroupKey>())
 								select g
 							).ToDictionary(row2 => row2.Key, row2 => row2.ToList(), new SfcSqlEqualityComparer<GroupKey>());
 							fieldSubTitleName = "(委託先順)";
