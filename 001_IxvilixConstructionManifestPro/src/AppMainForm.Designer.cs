@@ -22,6 +22,12 @@ namespace Ixvilix.Construction.ManifestPro
             this.mnuRestore = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuCreateDatabase = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuExit = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuReport = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuOutputExcel2011 = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuOutputExcel2012 = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuOutputExcel2022 = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuOutputExcel2031 = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuOutputExcel2032 = new System.Windows.Forms.ToolStripMenuItem();
             this.pnlFrame = new System.Windows.Forms.Panel();
             this.menuMain.SuspendLayout();
             this.SuspendLayout();
@@ -29,7 +35,8 @@ namespace Ixvilix.Construction.ManifestPro
             // menuMain
             //
             this.menuMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.mnuSystem});
+            this.mnuSystem,
+            this.mnuReport});
             this.menuMain.Name = "menuMain";
             //
             // mnuSystem
@@ -58,6 +65,32 @@ namespace Ixvilix.Construction.ManifestPro
             this.mnuExit.Name = "mnuExit";
             this.mnuExit.Text = "終了(&X)";
             this.mnuExit.Click += new System.EventHandler(this.mnuExit_Click);
+            //
+            // mnuReport
+            //
+            this.mnuReport.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuOutputExcel2011,
+            this.mnuOutputExcel2012,
+            this.mnuOutputExcel2022,
+            this.mnuOutputExcel2031,
+            this.mnuOutputExcel2032});
+            this.mnuReport.Name = "mnuReport";
+            this.mnuReport.Text = "帳票(&R)";
+            this.mnuOutputExcel2011.Name = "mnuOutputExcel2011";
+            this.mnuOutputExcel2011.Text = "産業廃棄物受入表";
+            this.mnuOutputExcel2011.Click += new System.EventHandler(this.mnuOutputExcel2011_Click);
+            this.mnuOutputExcel2012.Name = "mnuOutputExcel2012";
+            this.mnuOutputExcel2012.Text = "産業廃棄物受入集計表";
+            this.mnuOutputExcel2012.Click += new System.EventHandler(this.mnuOutputExcel2012_Click);
+            this.mnuOutputExcel2022.Name = "mnuOutputExcel2022";
+            this.mnuOutputExcel2022.Text = "産業廃棄物排出集計表";
+            this.mnuOutputExcel2022.Click += new System.EventHandler(this.mnuOutputExcel2022_Click);
+            this.mnuOutputExcel2031.Name = "mnuOutputExcel2031";
+            this.mnuOutputExcel2031.Text = "産業廃棄物運搬表";
+            this.mnuOutputExcel2031.Click += new System.EventHandler(this.mnuOutputExcel2031_Click);
+            this.mnuOutputExcel2032.Name = "mnuOutputExcel2032";
+            this.mnuOutputExcel2032.Text = "産業廃棄物運搬集計表";
+            this.mnuOutputExcel2032.Click += new System.EventHandler(this.mnuOutputExcel2032_Click);
             //
             // pnlFrame
             //
@@ -90,6 +123,12 @@ namespace Ixvilix.Construction.ManifestPro
         private System.Windows.Forms.ToolStripMenuItem mnuRestore;
         private System.Windows.Forms.ToolStripMenuItem mnuCreateDatabase;
         private System.Windows.Forms.ToolStripMenuItem mnuExit;
+        private System.Windows.Forms.ToolStripMenuItem mnuReport;
+        private System.Windows.Forms.ToolStripMenuItem mnuOutputExcel2011;
+        private System.Windows.Forms.ToolStripMenuItem mnuOutputExcel2012;
+        private System.Windows.Forms.ToolStripMenuItem mnuOutputExcel2022;
+        private System.Windows.Forms.ToolStripMenuItem mnuOutputExcel2031;
+        private System.Windows.Forms.ToolStripMenuItem mnuOutputExcel2032;
         private System.Windows.Forms.Panel pnlFrame;
     }
 }

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using Ixvilix.Construction.Windows.Controls;
 using Ixvilix.Construction.Systems.Utility;
 using Ixvilix.Construction.ManifestPro.MfrCommon;
+using Ixvilix.Construction.ManifestPro.MfrUnit2000;
 
 namespace Ixvilix.Construction.ManifestPro
 {
@@ -263,6 +264,50 @@ namespace Ixvilix.Construction.ManifestPro
         private void mnuExit_Click(object sender, EventArgs e)
         {
             this.Close();
+        }
+
+        #endregion
+
+        #region 帳票（Unit 2000）
+
+        private void mnuOutputExcel2011_Click(object sender, EventArgs e)
+        {
+            using (var dlg = new OutputExcel2011Dialog())
+            {
+                dlg.ShowDialog(this);
+            }
+        }
+
+        private void mnuOutputExcel2012_Click(object sender, EventArgs e)
+        {
+            using (var dlg = new OutputExcel2012Dialog())
+            {
+                dlg.ShowDialog(this);
+            }
+        }
+
+        private void mnuOutputExcel2022_Click(object sender, EventArgs e)
+        {
+            using (var dlg = new OutputExcel2022Dialog())
+            {
+                dlg.ShowDialog(this);
+            }
+        }
+
+        private void mnuOutputExcel2031_Click(object sender, EventArgs e)
+        {
+            using (var dlg = new OutputExcel2031Dialog())
+            {
+                dlg.ShowDialog(this);
+            }
+        }
+
+        private void mnuOutputExcel2032_Click(object sender, EventArgs e)
+        {
+            using (var dlg = new OutputExcel2032Dialog())
+            {
+                dlg.ShowDialog(this);
+            }
         }
 
         #endregion
