@@ -1,0 +1,344 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Ixvilix.Construction.ManifestPro;
+using Ixvilix.Construction.ManifestPro.MfrCommon;
+using Ixvilix.Construction.ManifestPro.MfrUnit2000;
+using Ixvilix.Construction.Windows.Controls;
+using OfficeOpenXml;
+using Xunit;
+
+namespace ManifestPro.Tests
+{
+    /// <summary>
+    /// The five Excel reports (unit 2000), opened from the main window's menu 「帳票」 on manifests of
+    /// three generators, two prefectures and two wastes; the written workbook is read back.
+    /// </summary>
+    [Collection("Program")]
+    public class ExcelReportTests
+    {
+        private readonly string _outputFolder;
+
+        public ExcelReportTests()
+        {
+            TestEnvironment.UseNewDatabase();
+            AppSettings.ProFile.Database.BackupMode = DatabaseBackupMode.NonBackup;
+            _outputFolder = TestEnvironment.NewFolder("excel");
+            AppSettings.ProFile.Excel.OutputFolderPath = _outputFolder;
+
+            using (var db = new AppDataContext())
+            {
+                AddCompany(db, 101, "青木建設", "G-101");
+                AddCompany(db, 102, "佐藤工務店", "G-102");
+                AddCompany(db, 103, "鈴木組", "G-103");
+                AddCompany(db, 201, "丸山運送", "C-201");
+                AddCompany(db, 202, "東西運輸", "C-202");
+                AddCompany(db, 301, "山田処理", "D-301");
+                // header, issue date, generator, prefecture, site, contract, carrier 1, carrier 2, final disposal date, quantities (waste 1, waste 5)
+                AddManifest(db, 1, 1, 101, 13, "丸の内1-1", "本社ビル新築工事", 1, 201, null, 20, 2.5m, 1.0m);
+                AddManifest(db, 2, 5, 102, 14, "横浜市中区1-2", "倉庫解体工事", 0, 202, 201, 15, 4.0m, null);
+                AddManifest(db, 3, 10, 101, 13, "丸の内1-1", "本社ビル新築工事", 1, 201, null, 25, 1.5m, null);
+                AddManifest(db, 4, 12, 103, 13, "芝公園4-2", "タワー改修工事", 0, 202, null, 18, null, 0.5m);
+                db.SubmitChanges();
+            }
+        }
+
+        private static readonly Dictionary<int, string> Names = new Dictionary<int, string>();
+
+        private static void AddCompany(AppDataContext db, int id, string name, string permissionNo)
+        {
+            MstCompany company = QueryMstCompany.New(id);
+            company.CompanyName = name;
+            Names[id] = name;
+            company.PermissionNo = permissionNo;
+            company.Visible = 1;
+            db.InsertOnSubmit(company);
+        }
+
+        private static void AddManifest(AppDataContext db, int headerID, int day, int generatorID, int prefectureID, string siteAddress, string siteName,
+            int contract, int carrier1ID, int? carrier2ID, int finalDisposalDay, decimal? waste1, decimal? waste5)
+        {
+            TrnMftHeader header = QueryTrnMftHeader.New(headerID);
+            header.IssueDate = new DateTime(2026, 4, day);
+            header.GeneratorID = generatorID;
+            header.GeneratorName = Names[generatorID];
+            header.GenerationSitePrefectureID = prefectureID;
+            header.GenerationSiteAddress = siteAddress;
+            header.GenerationSiteName = siteName;
+            header.ContractExists = contract;
+            db.InsertOnSubmit(header);
+
+            TrnMftSlip slip = QueryTrnMftSlip.New(headerID, 1);
+            slip.IssueNo = 1000000000L * 10 + headerID;
+            slip.UnitType = UnitTypeItem.Ton;
+            slip.Carrier1ID = carrier1ID;
+            slip.Carrier1Name = Names[carrier1ID];
+            slip.Carrier1Date = new DateTime(2026, 4, day + 1);
+            if (carrier2ID.HasValue)
+            {
+                slip.Carrier2ID = carrier2ID;
+                slip.Carrier2Name = Names[carrier2ID.Value];
+                slip.Carrier2Date = new DateTime(2026, 4, day + 2);
+            }
+            slip.DisposerID = 301;
+            slip.DisposerName = "山田処理";
+            slip.FinalDisposalDate = new DateTime(2026, 4, finalDisposalDay);
+            db.InsertOnSubmit(slip);
+
+            foreach (TrnMftDetail detail in QueryTrnMftDetail.New(headerID, 1))
+            {
+                detail.Quantity = detail.WasteID == 1 ? waste1 : detail.WasteID == 5 ? waste5 : null;
+                detail.IsChecked = detail.Quantity.HasValue ? 1 : 0;
+                db.InsertOnSubmit(detail);
+            }
+        }
+
+        private static T Field<T>(object target, string name)
+        {
+            for (Type type = target.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
+                if (field != null)
+                {
+                    return (T)field.GetValue(target);
+                }
+            }
+            throw new MissingFieldException(target.GetType().Name, name);
+        }
+
+        /// <summary>
+        /// Opens the report from the main window's menu item, fills the dialog, clicks 「Excel 出力」,
+        /// answers the save-file dialog with <paramref name="fileName"/> (null: a message box is expected
+        /// instead and answered OK), closes the dialog and the main window.
+        /// </summary>
+        private UiDriver RunReport<T>(string menuItem, Action<T> fill, string fileName) where T : Form
+        {
+            var ui = new UiDriver();
+            Form owner = null;
+            Exception error = null;
+            ui.On<AppMainForm>(main => Field<ToolStripMenuItem>(main, menuItem).PerformClick())
+                .On<T>(dlg =>
+                {
+                    owner = dlg.Owner;
+                    try
+                    {
+                        fill(dlg);
+                        Field<SfcButton>(dlg, "btnOutput").PerformClick();
+                    }
+                    catch (Exception ex)
+                    {
+                        // An action's exception would be lost in the message loop: end the run.
+                        error = ex;
+                        dlg.Close();
+                        owner.Close();
+                    }
+                });
+            if (fileName != null)
+            {
+                OnSaveFileDialog(ui, Path.Combine(_outputFolder, fileName));
+            }
+            else
+            {
+                ui.Answer("OK");
+            }
+            ui.On<T>(dlg => dlg.Close()).On<AppMainForm>(main => main.Close());
+            using (var main = new AppMainForm())
+            {
+                Application.Run(main);
+            }
+            ui.Dispose();
+            Assert.Null(error);
+            Assert.Equal(0, ui.Pending);
+            Assert.IsType<AppMainForm>(owner);
+            return ui;
+        }
+
+        /// <summary>
+        /// Mono's SaveFileDialog runs as a CommonDialog.DialogForm whose owner field is the FileDialog:
+        /// types the path into its file-name box and clicks its save button.
+        /// </summary>
+        private static void OnSaveFileDialog(UiDriver ui, string path)
+        {
+            Type formType = typeof(Form).Assembly.GetType("System.Windows.Forms.CommonDialog+DialogForm", true);
+            Action<Form> answer = form =>
+            {
+                object fileDialog = Field<object>(form, "owner");
+                Field<ComboBox>(fileDialog, "fileNameComboBox").Text = path;
+                Field<Button>(fileDialog, "openSaveButton").PerformClick();
+            };
+            object typed = typeof(ExcelReportTests).GetMethod("Typed", BindingFlags.NonPublic | BindingFlags.Static)
+                .MakeGenericMethod(formType).Invoke(null, new object[] { answer });
+            typeof(UiDriver).GetMethod("On").MakeGenericMethod(formType).Invoke(ui, new[] { typed });
+        }
+
+        private static Action<TForm> Typed<TForm>(Action<Form> act) where TForm : Form
+        {
+            return form => act(form);
+        }
+
+        private ExcelWorkbook Read(string fileName)
+        {
+            return new ExcelPackage(new FileInfo(Path.Combine(_outputFolder, fileName))).Workbook;
+        }
+
+        private static string[] SheetNames(ExcelWorkbook book)
+        {
+            return book.Worksheets.Select(sheet => sheet.Name).ToArray();
+        }
+
+        /// <summary>One column of a named range, each cell as invariant text ("" for an empty cell).</summary>
+        private static string[] Column(ExcelWorksheet sheet, string name, int column)
+        {
+            ExcelRangeBase range = sheet.Names[name];
+            return Enumerable.Range(range.Start.Row, range.End.Row - range.Start.Row + 1)
+                .Select(row => Text(sheet.Cells[row, range.Start.Column + column])).ToArray();
+        }
+
+        private static string Value(ExcelWorksheet sheet, string name)
+        {
+            return Text(sheet.Names[name]);
+        }
+
+        private static string Text(ExcelRangeBase cell)
+        {
+            object value = cell.Value;
+            if (value is double && cell.Style.Numberformat.Format.Contains("y"))
+            {
+                value = DateTime.FromOADate((double)value);
+            }
+            if (value is DateTime)
+            {
+                return ((DateTime)value).ToString("MM/dd", CultureInfo.InvariantCulture);
+            }
+            return Convert.ToString(value, CultureInfo.InvariantCulture) ?? "";
+        }
+
+        [Fact]
+        public void Report2011ListsTheReceiptsPerGeneratorWithSubtotalsOnAWholeAndAPerWasteSheet()
+        {
+            RunReport<OutputExcel2011Dialog>("mnuOutputExcel2011", dlg => { }, "受入表.xlsx");
+
+            ExcelWorkbook book = Read("受入表.xlsx");
+            Assert.Equal(new[] { "産業廃棄物受入表", "産業廃棄物受入表-01_コンクリートがら", "産業廃棄物受入表-05_廃プラスチック類" }, SheetNames(book));
+            ExcelWorksheet all = book.Worksheets[1];
+            // Sorted by final disposal date (04/15, 04/18, 04/20, 04/25), grouped by generator in that order.
+            Assert.Equal(new[] { "佐藤工務店", "", "鈴木組", "", "青木建設", "青木建設", "青木建設", "" }, Column(all, "DataArea", 3));
+            Assert.Equal(new[] { "", "【事業者 計】", "", "【事業者 計】", "", "", "", "【事業者 計】" }, Column(all, "DataArea", 8));
+            Assert.Equal(new[] { "4", "4", "0.5", "0.5", "2.5", "1", "1.5", "5" }, Column(all, "DataArea", 9));
+            Assert.Equal(new[] { "04/15", "", "04/18", "", "04/20", "04/20", "04/25", "" }, Column(all, "DataArea", 12));
+            Assert.Equal(new[] { "", "", "", "", "有り", "有り", "有り", "" }, Column(all, "DataArea", 15));
+            Assert.Equal("9.5", Value(all, "SumQuantity"));
+            Assert.Equal("9.5", Value(all, "SumDispose"));
+            ExcelWorksheet waste1 = book.Worksheets[2];
+            Assert.Equal("コンクリートがら", Value(waste1, "WasteName"));
+            Assert.Equal(new[] { "4", "4", "2.5", "1.5", "4" }, Column(waste1, "DataArea", 9));
+            Assert.Equal("8", Value(waste1, "SumQuantity"));
+        }
+
+        [Fact]
+        public void Report2012SumsPerGeneratorSiteAndWasteOnSheetsPerPrefecture()
+        {
+            RunReport<OutputExcel2012Dialog>("mnuOutputExcel2012", dlg => { }, "受入集計表.xlsx");
+
+            ExcelWorkbook book = Read("受入集計表.xlsx");
+            Assert.Equal(new[] { "東京都", "東京都-01_コンクリートがら", "東京都-05_廃プラスチック類", "神奈川県", "神奈川県-01_コンクリートがら" }, SheetNames(book));
+            ExcelWorksheet tokyo = book.Worksheets[1];
+            Assert.Equal("東京都", Value(tokyo, "PrefectureName"));
+            Assert.Equal(new[] { "青木建設", "青木建設", "", "鈴木組", "" }, Column(tokyo, "DataArea", 0));
+            Assert.Equal(new[] { "コンクリートがら", "廃プラスチック類", "", "廃プラスチック類", "" }, Column(tokyo, "DataArea", 4));
+            Assert.Equal(new[] { "4", "1", "5", "0.5", "0.5" }, Column(tokyo, "DataArea", 6));
+            Assert.Equal("5.5", Value(tokyo, "SumQuantity"));
+            ExcelWorksheet kanagawa = book.Worksheets[4];
+            Assert.Equal(new[] { "佐藤工務店", "" }, Column(kanagawa, "DataArea", 0));
+            Assert.Equal(new[] { "", "【事業者 計】" }, Column(kanagawa, "DataArea", 5));
+            Assert.Equal("4", Value(kanagawa, "SumQuantity"));
+        }
+
+        [Fact]
+        public void Report2022InContractorOrderSumsAndCountsPerContractorChain()
+        {
+            RunReport<OutputExcel2022Dialog>("mnuOutputExcel2022", dlg => Field<SfcRadioGroup>(dlg, "rdoSortType").Value = 2, "排出集計表.xlsx");
+
+            ExcelWorkbook book = Read("排出集計表.xlsx");
+            Assert.Equal(new[] { "東京都", "東京都-01_コンクリートがら", "東京都-05_廃プラスチック類", "神奈川県", "神奈川県-01_コンクリートがら" }, SheetNames(book));
+            ExcelWorksheet tokyo = book.Worksheets[1];
+            Assert.Equal("(委託先順)", Value(tokyo, "SubTitleName"));
+            Assert.Equal(new[] { "丸山運送", "丸山運送", "", "東西運輸", "" }, Column(tokyo, "DataArea", 3));
+            Assert.Equal(new[] { "C-201", "C-201", "", "C-202", "" }, Column(tokyo, "DataArea", 2));
+            Assert.Equal(new[] { "", "", "【委託先 計】", "", "【委託先 計】" }, Column(tokyo, "DataArea", 12));
+            Assert.Equal(new[] { "4", "1", "5", "0.5", "0.5" }, Column(tokyo, "DataArea", 13));
+            Assert.Equal(new[] { "2", "1", "3", "1", "1" }, Column(tokyo, "DataArea", 15));
+            Assert.Equal("5.5", Value(tokyo, "SumQuantity"));
+            Assert.Equal("4", Value(tokyo, "SumDataCount"));
+            ExcelWorksheet kanagawa = book.Worksheets[4];
+            Assert.Equal(new[] { "東西運輸", "" }, Column(kanagawa, "DataArea", 3));
+            Assert.Equal(new[] { "丸山運送", "" }, Column(kanagawa, "DataArea", 6));
+        }
+
+        [Fact]
+        public void Report2031ListsTheCarriersManifestsWithTheDateOfItsLeg()
+        {
+            RunReport<OutputExcel2031Dialog>("mnuOutputExcel2031", dlg => Field<SfcNumberBox>(dlg, "numCarrierID").Value = 201, "運搬表.xlsx");
+
+            ExcelWorkbook book = Read("運搬表.xlsx");
+            Assert.Equal(new[] { "産業廃棄物運搬表", "産業廃棄物運搬表-01_コンクリートがら", "産業廃棄物運搬表-05_廃プラスチック類" }, SheetNames(book));
+            ExcelWorksheet all = book.Worksheets[1];
+            Assert.Equal("丸山運送", Value(all, "CarrierName"));
+            // Sorted by waste, then issue date; header 2 is carried by 201 as carrier 2 (its date is 04/07).
+            Assert.Equal(new[] { "青木建設", "青木建設", "青木建設", "", "佐藤工務店", "" }, Column(all, "DataArea", 3));
+            Assert.Equal(new[] { "04/02", "04/11", "04/02", "", "04/07", "" }, Column(all, "DataArea", 2));
+            Assert.Equal(new[] { "2.5", "1.5", "1", "5", "4", "4" }, Column(all, "DataArea", 10));
+            Assert.Equal("9", Value(all, "SumQuantity"));
+            Assert.Equal(201, AppSettings.ProFile.ScreenControl.PreCarrierID);
+        }
+
+        [Fact]
+        public void Report2032SumsPerGeneratorAndChainWithPermissionNumbers()
+        {
+            RunReport<OutputExcel2032Dialog>("mnuOutputExcel2032", dlg => { }, "運搬集計表.xlsx");
+
+            ExcelWorkbook book = Read("運搬集計表.xlsx");
+            Assert.Equal(new[] { "東京都", "東京都-01_コンクリートがら", "東京都-05_廃プラスチック類", "神奈川県", "神奈川県-01_コンクリートがら" }, SheetNames(book));
+            ExcelWorksheet tokyo = book.Worksheets[1];
+            Assert.Equal(new[] { "G-101", "G-101", "", "G-103", "" }, Column(tokyo, "DataArea", 0));
+            Assert.Equal(new[] { "C-201", "C-201", "", "C-202", "" }, Column(tokyo, "DataArea", 5));
+            Assert.Equal(new[] { "", "", "【事業者 計】", "", "【事業者 計】" }, Column(tokyo, "DataArea", 19));
+            Assert.Equal(new[] { "4", "1", "5", "0.5", "0.5" }, Column(tokyo, "DataArea", 20));
+            Assert.Equal("5.5", Value(tokyo, "SumQuantity"));
+            ExcelWorksheet kanagawa = book.Worksheets[4];
+            Assert.Equal(new[] { "佐藤工務店", "" }, Column(kanagawa, "DataArea", 1));
+            Assert.Equal(new[] { "C-202", "" }, Column(kanagawa, "DataArea", 5));
+            Assert.Equal(new[] { "C-201", "" }, Column(kanagawa, "DataArea", 10));
+        }
+
+        [Fact]
+        public void ReportRefusesWhenNeitherContractBoxIsTicked()
+        {
+            UiDriver ui = RunReport<OutputExcel2031Dialog>("mnuOutputExcel2031", dlg =>
+            {
+                Field<SfcCheckBox>(dlg, "chkContractYes").Value = 0;
+                Field<SfcCheckBox>(dlg, "chkContractNo").Value = 0;
+            }, null);
+
+            Assert.Equal(new[] { "出力対象の「契約書あり・なし」が設定されていません。" }, ui.Messages);
+            Assert.Empty(Directory.GetFiles(_outputFolder));
+        }
+
+        [Fact]
+        public void ReportRefusesWhenNoDataIsInTheRange()
+        {
+            UiDriver ui = RunReport<OutputExcel2011Dialog>("mnuOutputExcel2011", dlg =>
+            {
+                Field<SfcDateBox>(dlg, "dteFromDate").Value = new DateTime(2026, 5, 1);
+                Field<SfcDateBox>(dlg, "dteToDate").Value = new DateTime(2026, 5, 31);
+            }, null);
+
+            Assert.Equal(new[] { "条件に該当するデータが存在しません。" }, ui.Messages);
+            Assert.Empty(Directory.GetFiles(_outputFolder));
+        }
+    }
+}
