@@ -281,6 +281,46 @@ namespace Ixvilix.Construction.ManifestPro
 
         #region 帳票（ユニット 2000）
 
+        private void mnuOutputExcel2011_Click(object sender, EventArgs e)
+        {
+            using (var dlg = new MfrUnit2000.OutputExcel2011Dialog())
+            {
+                dlg.ShowDialog(this);
+            }
+        }
+
+        private void mnuOutputExcel2012_Click(object sender, EventArgs e)
+        {
+            using (var dlg = new MfrUnit2000.OutputExcel2012Dialog())
+            {
+                dlg.ShowDialog(this);
+            }
+        }
+
+        private void mnuOutputExcel2022_Click(object sender, EventArgs e)
+        {
+            using (var dlg = new MfrUnit2000.OutputExcel2022Dialog())
+            {
+                dlg.ShowDialog(this);
+            }
+        }
+
+        private void mnuOutputExcel2031_Click(object sender, EventArgs e)
+        {
+            using (var dlg = new MfrUnit2000.OutputExcel2031Dialog())
+            {
+                dlg.ShowDialog(this);
+            }
+        }
+
+        private void mnuOutputExcel2032_Click(object sender, EventArgs e)
+        {
+            using (var dlg = new MfrUnit2000.OutputExcel2032Dialog())
+            {
+                dlg.ShowDialog(this);
+            }
+        }
+
         private void mnuOutputCsv2081_Click(object sender, EventArgs e)
         {
             using (var dlg = new MfrUnit2000.OutputCsv2081Dialog())
