@@ -22,6 +22,8 @@ namespace Ixvilix.Construction.ManifestPro
             this.mnuRestore = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuCreateDatabase = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuExit = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuManifest = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuUnitFrame1010 = new System.Windows.Forms.ToolStripMenuItem();
             this.pnlFrame = new System.Windows.Forms.Panel();
             this.menuMain.SuspendLayout();
             this.SuspendLayout();
@@ -29,7 +31,8 @@ namespace Ixvilix.Construction.ManifestPro
             // menuMain
             //
             this.menuMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.mnuSystem});
+            this.mnuSystem,
+            this.mnuManifest});
             this.menuMain.Name = "menuMain";
             //
             // mnuSystem
@@ -58,6 +61,16 @@ namespace Ixvilix.Construction.ManifestPro
             this.mnuExit.Name = "mnuExit";
             this.mnuExit.Text = "終了(&X)";
             this.mnuExit.Click += new System.EventHandler(this.mnuExit_Click);
+            //
+            // mnuManifest
+            //
+            this.mnuManifest.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuUnitFrame1010});
+            this.mnuManifest.Name = "mnuManifest";
+            this.mnuManifest.Text = "マニフェスト(&M)";
+            this.mnuUnitFrame1010.Name = "mnuUnitFrame1010";
+            this.mnuUnitFrame1010.Text = "マニフェスト伝票入力";
+            this.mnuUnitFrame1010.Click += new System.EventHandler(this.mnuUnitFrame1010_Click);
             //
             // pnlFrame
             //
@@ -90,6 +103,8 @@ namespace Ixvilix.Construction.ManifestPro
         private System.Windows.Forms.ToolStripMenuItem mnuRestore;
         private System.Windows.Forms.ToolStripMenuItem mnuCreateDatabase;
         private System.Windows.Forms.ToolStripMenuItem mnuExit;
+        private System.Windows.Forms.ToolStripMenuItem mnuManifest;
+        private System.Windows.Forms.ToolStripMenuItem mnuUnitFrame1010;
         private System.Windows.Forms.Panel pnlFrame;
     }
 }

@@ -266,5 +266,14 @@ namespace Ixvilix.Construction.ManifestPro
         }
 
         #endregion
+
+        #region ユニット1000（マニフェスト）
+
+        private void mnuUnitFrame1010_Click(object sender, EventArgs e)
+        {
+            this.ShowFrame(new MfrUnit1000.AppUnitFrame1010());
+        }
+
+        #endregion
     }
 }

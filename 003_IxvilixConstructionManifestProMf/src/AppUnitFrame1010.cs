@@ -70,8 +70,8 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
       {
         _dataList = QueryViwMftHeader.ToList(
           rdoSortType.Value == 2
-            ? QueryViwMftHeader.SortType.OrderByIssueDate
-            : QueryViwMftHeader.SortType.OrderByRegister,
+            ? QueryViwMftHeader.SortType.GeneratorID
+            : QueryViwMftHeader.SortType.ID,
           dteFromIssueDate.Value,
           dteToIssueDate.Value,
           txtGeneratorName.Value,
@@ -259,7 +259,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
 
       if (sender == btnDataEdit)
       {
-        form = new EntryManifestDialog(DataHandleMode.Update, capsule, null);
+        form = new EntryManifestDialog(DataHandleMode.Edit, capsule, null);
       }
 
       if (sender == btnDataDelete)

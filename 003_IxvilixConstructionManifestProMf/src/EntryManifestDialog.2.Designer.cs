@@ -1,5 +1,5 @@
 namespace Ixvilix.Construction.ManifestPro.MfrUnit1000 {
-    public partial class EntryManifestDialog : Ixvilix.Construction.Windows.Controls.SelriniaForm {
+    public partial class EntryManifestDialog : Ixvilix.Construction.Windows.Controls.SfcForm {
 
 		private void InitializeComponentPart2()
 		{
@@ -88,13 +88,13 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000 {
 			this.rdoDisposalSiteDisposalType.DisabledForeColor = System.Drawing.SystemColors.WindowText;
 			this.rdoDisposalSiteDisposalType.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rdoDisposalSiteDisposalType.ItemMargin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.rdoDisposalSiteDisposalType.Items.Add(((Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem)(new Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem { Text = "脱水", Value = 1 })));
-			this.rdoDisposalSiteDisposalType.Items.Add(((Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem)(new Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem { Text = "焼却", Value = 2 })));
-			this.rdoDisposalSiteDisposalType.Items.Add(((Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem)(new Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem { Text = "破砕", Value = 3 })));
-			this.rdoDisposalSiteDisposalType.Items.Add(((Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem)(new Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem { Text = "(なし)", Value = 0 })));
-			this.rdoDisposalSiteDisposalType.Items.Add(((Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem)(new Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem { Text = "安定型", Value = 4 })));
-			this.rdoDisposalSiteDisposalType.Items.Add(((Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem)(new Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem { Text = "管理型", Value = 5 })));
-			this.rdoDisposalSiteDisposalType.Items.Add(((Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem)(new Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem { Text = "遮断型", Value = 6 })));
+			this.rdoDisposalSiteDisposalType.Items.Add(((Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem)(new Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem { Text = "脱水", Value = 1 })));
+			this.rdoDisposalSiteDisposalType.Items.Add(((Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem)(new Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem { Text = "焼却", Value = 2 })));
+			this.rdoDisposalSiteDisposalType.Items.Add(((Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem)(new Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem { Text = "破砕", Value = 3 })));
+			this.rdoDisposalSiteDisposalType.Items.Add(((Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem)(new Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem { Text = "(なし)", Value = 0 })));
+			this.rdoDisposalSiteDisposalType.Items.Add(((Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem)(new Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem { Text = "安定型", Value = 4 })));
+			this.rdoDisposalSiteDisposalType.Items.Add(((Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem)(new Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem { Text = "管理型", Value = 5 })));
+			this.rdoDisposalSiteDisposalType.Items.Add(((Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem)(new Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem { Text = "遮断型", Value = 6 })));
 			this.rdoDisposalSiteDisposalType.Location = new System.Drawing.Point(80, 100);
 			this.rdoDisposalSiteDisposalType.Name = "rdoDisposalSiteDisposalType";
 			this.rdoDisposalSiteDisposalType.Size = new System.Drawing.Size(288, 40);
@@ -362,9 +362,9 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000 {
 			this.rdoReshipmentSiteUnitType.DisabledForeColor = System.Drawing.SystemColors.WindowText;
 			this.rdoReshipmentSiteUnitType.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rdoReshipmentSiteUnitType.ItemMargin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.rdoReshipmentSiteUnitType.Items.Add(((Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem)(new Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem { Text = "ｔ", Value = 1 })));
-			this.rdoReshipmentSiteUnitType.Items.Add(((Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem)(new Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem { Text = "㎥", Value = 3 })));
-			this.rdoReshipmentSiteUnitType.Items.Add(((Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem)(new Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem { Text = "(なし)", Value = 0 })));
+			this.rdoReshipmentSiteUnitType.Items.Add(((Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem)(new Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem { Text = "ｔ", Value = 1 })));
+			this.rdoReshipmentSiteUnitType.Items.Add(((Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem)(new Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem { Text = "㎥", Value = 3 })));
+			this.rdoReshipmentSiteUnitType.Items.Add(((Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem)(new Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem { Text = "(なし)", Value = 0 })));
 			this.rdoReshipmentSiteUnitType.Location = new System.Drawing.Point(140, 120);
 			this.rdoReshipmentSiteUnitType.Name = "rdoReshipmentSiteUnitType";
 			this.rdoReshipmentSiteUnitType.Size = new System.Drawing.Size(160, 20);
@@ -376,9 +376,9 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000 {
 			this.rdoReshipmentSiteValuableType.DisabledForeColor = System.Drawing.SystemColors.WindowText;
 			this.rdoReshipmentSiteValuableType.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rdoReshipmentSiteValuableType.ItemMargin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.rdoReshipmentSiteValuableType.Items.Add(((Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem)(new Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem { Text = "有", Value = 1 })));
-			this.rdoReshipmentSiteValuableType.Items.Add(((Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem)(new Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem { Text = "無", Value = 2 })));
-			this.rdoReshipmentSiteValuableType.Items.Add(((Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem)(new Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem { Text = "(なし)", Value = 0 })));
+			this.rdoReshipmentSiteValuableType.Items.Add(((Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem)(new Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem { Text = "有", Value = 1 })));
+			this.rdoReshipmentSiteValuableType.Items.Add(((Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem)(new Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem { Text = "無", Value = 2 })));
+			this.rdoReshipmentSiteValuableType.Items.Add(((Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem)(new Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem { Text = "(なし)", Value = 0 })));
 			this.rdoReshipmentSiteValuableType.Location = new System.Drawing.Point(80, 100);
 			this.rdoReshipmentSiteValuableType.Name = "rdoReshipmentSiteValuableType";
 			this.rdoReshipmentSiteValuableType.Size = new System.Drawing.Size(220, 20);
@@ -660,9 +660,9 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000 {
 			this.rdoCarrier2ReshipmentType.DisabledForeColor = System.Drawing.SystemColors.WindowText;
 			this.rdoCarrier2ReshipmentType.Font = new System.Drawing.Font("MS UI Gothic", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
 			this.rdoCarrier2ReshipmentType.ItemMargin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.rdoCarrier2ReshipmentType.Items.Add(((Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem)(new Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem { Text = "有", Value = 1 })));
-			this.rdoCarrier2ReshipmentType.Items.Add(((Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem)(new Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem { Text = "無", Value = 2 })));
-			this.rdoCarrier2ReshipmentType.Items.Add(((Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem)(new Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem { Text = "(なし)", Value = 0 })));
+			this.rdoCarrier2ReshipmentType.Items.Add(((Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem)(new Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem { Text = "有", Value = 1 })));
+			this.rdoCarrier2ReshipmentType.Items.Add(((Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem)(new Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem { Text = "無", Value = 2 })));
+			this.rdoCarrier2ReshipmentType.Items.Add(((Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem)(new Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem { Text = "(なし)", Value = 0 })));
 			this.rdoCarrier2ReshipmentType.Location = new System.Drawing.Point(80, 100);
 			this.rdoCarrier2ReshipmentType.Name = "rdoCarrier2ReshipmentType";
 			this.rdoCarrier2ReshipmentType.Size = new System.Drawing.Size(288, 20);

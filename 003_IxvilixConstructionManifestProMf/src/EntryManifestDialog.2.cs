@@ -166,7 +166,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
             switch (_dataHandleMode)
             {
 
-                case DataHandleMode.Insert:
+                case DataHandleMode.New:
                     this.numSlipNo.Value = null;
 
                     // Without a template file, the header and its last slip are read from the
@@ -195,7 +195,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
 
                     break;
 
-                case DataHandleMode.CopyInsert:
+                case DataHandleMode.Copy:
                     this.numSlipNo.Value = null;
 
                     targetHeader = this.LoadHeader((int)_targetHeaderID, dataContext);
@@ -227,7 +227,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
 
                     break;
 
-                case DataHandleMode.InsertSlip:
+                case DataHandleMode.SlipAdd:
                     this.numSlipNo.Value = null;
 
                     targetHeader = this.LoadHeader((int)_targetHeaderID, dataContext);
@@ -259,14 +259,14 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
 
                 // Update loads the slip given by _targetSlipID. The other modes pass null, which
                 // loads the last slip of the header instead.
-                case DataHandleMode.Update:
+                case DataHandleMode.SlipEdit:
                     targetHeader = this.LoadHeader((int)_targetHeaderID, dataContext);
                     targetSlip = this.LoadSlip(targetHeader.HeaderID, _targetSlipID, dataContext);
                     this.LoadDetail(targetHeader.HeaderID, targetSlip.SlipID, dataContext);
 
                     break;
 
-                case DataHandleMode.View:
+                case DataHandleMode.Edit:
                 case DataHandleMode.Delete:
                     this.numSlipNo.Value = null;
 
@@ -303,8 +303,8 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
 
             switch (_dataHandleMode)
             {
-                case DataHandleMode.Insert:
-                case DataHandleMode.CopyInsert:
+                case DataHandleMode.New:
+                case DataHandleMode.Copy:
                     // The slip ID is drawn under the new header's ID, and the detail rows take
                     // both IDs from the slip. That makes the header, slip and details all share
                     // one key chain before they are queued.
@@ -327,7 +327,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
 
                     break;
 
-                case DataHandleMode.InsertSlip:
+                case DataHandleMode.SlipAdd:
                     // Only a slip and its details are created here. The header named by
                     // _targetHeaderID is left as it is, so header fields changed on screen are not
                     // stored in this mode.
@@ -346,7 +346,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
 
                 // Update writes only the slip and its detail rows. Header fields are not saved in
                 // this mode.
-                case DataHandleMode.Update:
+                case DataHandleMode.SlipEdit:
                     targetSlip = QueryTrnMftSlip.Single((int)_targetHeaderID, (int)_targetSlipID, dataContext);
                     targetDetail = QueryTrnMftDetail.ToList(targetSlip.HeaderID, targetSlip.SlipID, dataContext);
 
@@ -355,7 +355,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
 
                     break;
 
-                case DataHandleMode.DeleteSlip:
+                case DataHandleMode.SlipDelete:
                     targetSlip = QueryTrnMftSlip.Single((int)_targetHeaderID, (int)_targetSlipID, dataContext);
 
                     dataContext.DeleteOnSubmit(targetSlip);
@@ -364,7 +364,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
 
                 // View saves the header alone, so slip and detail edits are not stored in this
                 // mode.
-                case DataHandleMode.View:
+                case DataHandleMode.Edit:
                     targetHeader = QueryTrnMftHeader.Single(_targetHeaderID, dataContext);
 
                     this.SaveHeader(targetHeader);
@@ -395,12 +395,12 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
             // 登録後は伝票追加モードにしておく
             switch (_dataHandleMode)
             {
-                case DataHandleMode.Insert:
-                case DataHandleMode.CopyInsert:
-                case DataHandleMode.InsertSlip:
-                case DataHandleMode.Update:
-                case DataHandleMode.DeleteSlip:
-                    _dataHandleMode = DataHandleMode.InsertSlip;
+                case DataHandleMode.New:
+                case DataHandleMode.Copy:
+                case DataHandleMode.SlipAdd:
+                case DataHandleMode.SlipEdit:
+                case DataHandleMode.SlipDelete:
+                    _dataHandleMode = DataHandleMode.SlipAdd;
                     break;
                 
                 default:

@@ -167,7 +167,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
                     viewDelete = false;
                     captionSave = "新規保存";
                     break;
-                case DataHandleMode.AddSlip:
+                case DataHandleMode.SlipAdd:
                     lblHandleMode.Text = "【 伝票追加 】";
                     enableNumSlipNo = false;
                     enableSlipSelect = true;
@@ -177,7 +177,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
                     viewDelete = false;
                     captionSave = "追加保存";
                     break;
-                case DataHandleMode.Edit:
+                case DataHandleMode.SlipEdit:
                     lblHandleMode.Text = "【 伝票編集 】";
                     enableNumSlipNo = true;
                     enableSlipSelect = true;
@@ -187,7 +187,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
                     viewDelete = true;
                     captionSave = "上書保存";
                     break;
-                case DataHandleMode.EditGroup:
+                case DataHandleMode.Edit:
                     lblHandleMode.Text = "【 グループ編集 】";
                     enableNumSlipNo = false;
                     enableSlipSelect = false;
@@ -197,7 +197,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
                     viewDelete = false;
                     captionSave = "保存";
                     break;
-                case DataHandleMode.DeleteGroup:
+                case DataHandleMode.Delete:
                     lblHandleMode.Text = "【 グループ削除 】";
                     enableNumSlipNo = false;
                     enableSlipSelect = false;
@@ -322,14 +322,14 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
             {
                 case DataHandleMode.New:
                 case DataHandleMode.Copy:
-                case DataHandleMode.EditGroup:
+                case DataHandleMode.Edit:
                     dteIssueDate.Select();
                     break;
-                case DataHandleMode.AddSlip:
-                case DataHandleMode.Edit:
+                case DataHandleMode.SlipAdd:
+                case DataHandleMode.SlipEdit:
                     txtIssueNoSN.Select();
                     break;
-                case DataHandleMode.DeleteGroup:
+                case DataHandleMode.Delete:
                     btnDelete.Select();
                     break;
             }
@@ -395,7 +395,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
                 // When editing, the slip being edited is passed as the exclusion, so it does not
                 // count as a duplicate of its own issue number. Every other mode must find no slip
                 // at all with this number.
-                if (_dataHandleMode == DataHandleMode.Edit)
+                if (_dataHandleMode == DataHandleMode.SlipEdit)
                 {
                     existsSlipList = QueryTrnMftSlip.ToList(null, (long?)numIssueNo.Value, _targetSlipID);
                 }
@@ -427,8 +427,8 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
             {
                 if (_dataHandleMode == DataHandleMode.New
                     || _dataHandleMode == DataHandleMode.Copy
-                    || _dataHandleMode == DataHandleMode.AddSlip
-                    || _dataHandleMode == DataHandleMode.Edit)
+                    || _dataHandleMode == DataHandleMode.SlipAdd
+                    || _dataHandleMode == DataHandleMode.SlipEdit)
                 {
                     // The duplicate check comes before the null check. That order only works
                     // because CheckIssueNo treats a null number as OK.
@@ -444,8 +444,8 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
             {
                 if (_dataHandleMode == DataHandleMode.New
                     || _dataHandleMode == DataHandleMode.Copy
-                    || _dataHandleMode == DataHandleMode.AddSlip
-                    || _dataHandleMode == DataHandleMode.Edit)
+                    || _dataHandleMode == DataHandleMode.SlipAdd
+                    || _dataHandleMode == DataHandleMode.SlipEdit)
                 {
                     if (numIssueNo.Value == null)
                     {
@@ -461,7 +461,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
             {
                 if (_dataHandleMode == DataHandleMode.New
                     || _dataHandleMode == DataHandleMode.Copy
-                    || _dataHandleMode == DataHandleMode.EditGroup)
+                    || _dataHandleMode == DataHandleMode.Edit)
                 {
                     if (dteIssueDate.Value == null)
                     {
@@ -477,7 +477,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
             {
                 if (_dataHandleMode == DataHandleMode.New
                     || _dataHandleMode == DataHandleMode.Copy
-                    || _dataHandleMode == DataHandleMode.EditGroup)
+                    || _dataHandleMode == DataHandleMode.Edit)
                 {
                     // An expiry date is required only when the contract checkbox is set to 1. Any
                     // other value lets a null expiry date through.
@@ -498,7 +498,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
             {
                 // A group must keep at least one slip. When this slip is the only one left, the
                 // user is sent to group delete instead of deleting it.
-                if (_dataHandleMode == DataHandleMode.DeleteSlip
+                if (_dataHandleMode == DataHandleMode.SlipDelete
                     && QueryTrnMftSlip.Count(_targetHeaderID) <= 1)
                 {
                     SfcMessageBox.Show("この伝票は削除できません。グループ削除を行ってください。",
@@ -511,7 +511,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
             {
                 // The confirm prompt returns the user's own choice, so a Cancel here aborts the
                 // delete just as a validation failure would.
-                if (_dataHandleMode == DataHandleMode.DeleteSlip)
+                if (_dataHandleMode == DataHandleMode.SlipDelete)
                 {
                     dialogResult = SfcMessageBox.Show("この伝票を削除します。よろしいですか？",
                                                       SfcMessageBoxStyle.Warning | SfcMessageBoxStyle.OKCancel);
@@ -520,7 +520,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
 
             if (dialogResult == DialogResult.OK)
             {
-                if (_dataHandleMode == DataHandleMode.DeleteGroup)
+                if (_dataHandleMode == DataHandleMode.Delete)
                 {
                     dialogResult = SfcMessageBox.Show("このグループを丸ごと削除します。よろしいですか？",
                                                       SfcMessageBoxStyle.Warning | SfcMessageBoxStyle.OKCancel);

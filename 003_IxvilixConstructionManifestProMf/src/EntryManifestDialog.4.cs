@@ -66,9 +66,9 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
             if (this.DialogResult == DialogResult.OK)
             {
                 // 伝票削除は、伝票情報のみの削除
-                if (_dataHandleMode == DataHandleMode.SlipDelete && btn == this.btnDelete)
+                if (_dataHandleMode == DataHandleMode.SlipEdit && btn == this.btnDelete)
                 {
-                    _dataHandleMode = DataHandleMode.SlipOnlyDelete;
+                    _dataHandleMode = DataHandleMode.SlipDelete;
                 }
 
                 // 画面チェック
@@ -89,11 +89,11 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
                         // Only a save or delete made with a button keeps the dialog open and
                         // reloads it. A save triggered by answering Yes to the unsaved-changes
                         // prompt leaves btn as btnCancel, so the dialog closes after that save.
-                        if (_dataHandleMode == DataHandleMode.Insert ||
-                            _dataHandleMode == DataHandleMode.Update ||
+                        if (_dataHandleMode == DataHandleMode.New ||
+                            _dataHandleMode == DataHandleMode.SlipEdit ||
                             _dataHandleMode == DataHandleMode.Copy ||
-                            _dataHandleMode == DataHandleMode.SlipDelete ||
-                            _dataHandleMode == DataHandleMode.SlipOnlyDelete)
+                            _dataHandleMode == DataHandleMode.SlipEdit ||
+                            _dataHandleMode == DataHandleMode.SlipDelete)
                         {
                             // The screen is reloaded from stored data so it shows what was saved.
                             // Setting Cancel keeps the dialog open.
@@ -112,9 +112,9 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
                 }
 
                 // 伝票削除復帰
-                if (_dataHandleMode == DataHandleMode.SlipOnlyDelete)
+                if (_dataHandleMode == DataHandleMode.SlipDelete)
                 {
-                    _dataHandleMode = DataHandleMode.SlipDelete;
+                    _dataHandleMode = DataHandleMode.SlipEdit;
                 }
             }
 
@@ -198,7 +198,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
                 if (dialogResult == DialogResult.OK)
                 {
                     // 再度、伝票情報を作り直して、同じ画面をもう一度だす。
-                    _dataHandleMode = DataHandleMode.SlipDelete;
+                    _dataHandleMode = DataHandleMode.SlipEdit;
                     numSlipNo.Value = dlg.ReturnSlip.LineNo;
                     _targetSlipID = dlg.ReturnSlip.Slip.SlipID;
                     LoadScreen();
@@ -281,13 +281,13 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
         /// <param name="e">
         /// イベント引数を表すEventArgs。このイベントにはイベントデータはありません。
         /// </param>
-        private void sfcControl_ValueModified(object sender, EventArgs e)
+        private void selriniaControl_ValueModified(object sender, EventArgs e)
         {
             if (sender == this.dteIssueDate)
             {
                 // The date sync applies only in Insert and Update. In other modes, dates already
                 // stored are not overwritten by a change to the issue date.
-                if (_dataHandleMode == DataHandleMode.Insert || _dataHandleMode == DataHandleMode.Update)
+                if (_dataHandleMode == DataHandleMode.New || _dataHandleMode == DataHandleMode.SlipEdit)
                 {
                     // 交付日を、運搬・処分日にシンクロさせる。
                     this.dteCarrier1Date.Value = this.dteIssueDate.Value;
@@ -296,7 +296,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
             }
             else if (sender == this.dteDisposalDate)
             {
-                if (_dataHandleMode == DataHandleMode.Insert || _dataHandleMode == DataHandleMode.Update)
+                if (_dataHandleMode == DataHandleMode.New || _dataHandleMode == DataHandleMode.SlipEdit)
                 {
                     // 自社処分場日を、最終処分場日にシンクロさせる。
                     this.dteFinalDisposalDate.Value = this.dteDisposalDate.Value;
@@ -395,7 +395,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
         /// <param name="e">
         /// イベント引数を表すEventArgs。このイベントにはイベントデータはありません。
         /// </param>
-        private void sfcControl_Enter(object sender, EventArgs e)
+        private void selriniaControl_Enter(object sender, EventArgs e)
         {
             // txtDummy has no input of its own. It is only an entry point that passes focus on in
             // the direction of the Tab press.

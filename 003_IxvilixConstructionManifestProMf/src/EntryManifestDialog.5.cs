@@ -6,7 +6,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000 {
     /// <summary>
     /// マニフェスト登録ダイアログ
     /// </summary>
-    public partial class EntryManifestDialog: Windows.Controls.SelriniaForm {
+    public partial class EntryManifestDialog: Windows.Controls.SfcForm {
 
         /// <summary>
         /// 画面を初期化します。
@@ -14,9 +14,9 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000 {
         private void InitializeComponentPart3()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(EntryManifestDialog));
-            Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem radioItem1 = new Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem();
-            Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem radioItem2 = new Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem();
-            Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem radioItem3 = new Ixvilix.Construction.Windows.Controls.SelriniaRadioGroup.RadioItem();
+            Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem radioItem1 = new Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem();
+            Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem radioItem2 = new Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem();
+            Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem radioItem3 = new Ixvilix.Construction.Windows.Controls.SfcRadioGroup.RadioItem();
             this.selriniaLabel49.Location = new System.Drawing.Point(180, 4);
             this.selriniaLabel49.Name = "selriniaLabel49";
             this.selriniaLabel49.Size = new System.Drawing.Size(56, 20);

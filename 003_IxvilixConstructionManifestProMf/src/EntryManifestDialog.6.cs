@@ -3,7 +3,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
     /// <summary>
     /// 産廃管理票入力画面
     /// </summary>
-    public partial class EntryManifestDialog : Ixvilix.Construction.Windows.Controls.SelriniaForm
+    public partial class EntryManifestDialog : Ixvilix.Construction.Windows.Controls.SfcForm
     {
         /// <summary>
         /// Lays out the header, generator and stage fields; btnDelete answers DialogResult.Yes.
