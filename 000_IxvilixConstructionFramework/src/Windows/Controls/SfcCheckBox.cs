@@ -89,6 +89,10 @@ namespace Ixvilix.Construction.Windows.Controls
                 return;
             }
             _value = value;
+            if (SfcForm.IsLoading(this))
+            {
+                return;
+            }
             SfcForm.MarkModified(this);
             EventHandler handler = this.ValueModified;
             if (handler != null)

@@ -277,7 +277,7 @@ namespace Ixvilix.Construction.Windows.Controls
                 return;
             }
             _value = value;
-            if (_initializing)
+            if (_initializing || SfcForm.IsLoading(this))
             {
                 return;
             }

@@ -18,6 +18,7 @@ namespace Ixvilix.Construction.Windows.Controls
         }
 
         private bool _adjustToOwner;
+        private bool _loading;
 
         public SfcForm()
         {
@@ -55,7 +56,16 @@ namespace Ixvilix.Construction.Windows.Controls
             {
                 this.Size = this.Owner.Size;
             }
-            base.OnLoad(e);
+            // The values the Load handlers put into the controls are the screen's starting state, not edits.
+            _loading = true;
+            try
+            {
+                base.OnLoad(e);
+            }
+            finally
+            {
+                _loading = false;
+            }
         }
 
         protected override bool ProcessDialogKey(Keys keyData)
@@ -91,6 +101,13 @@ namespace Ixvilix.Construction.Windows.Controls
                 return false;
             }
             return this.SelectNextControl(this.ActiveControl, (keyData & Keys.Shift) == 0, true, true, true);
+        }
+
+        /// <summary>Whether the form that holds the control is running its Load handlers: a value change then raises no ValueModified.</summary>
+        internal static bool IsLoading(Control control)
+        {
+            SfcForm form = control.FindForm() as SfcForm;
+            return form != null && form._loading;
         }
 
         /// <summary>Marks the form that holds the control as modified.</summary>

@@ -8,8 +8,8 @@ namespace Ixvilix.Construction.Windows.Controls
     /// <summary>
     /// Common part of the text, number and date boxes: a text box that holds a typed value. The
     /// user's typing is taken into the value when the box loses the focus; ValueModified is raised
-    /// when the value really changes, by the user or by code, and the change marks the form as
-    /// modified unless SetFormModified is false.
+    /// when the value really changes, by the user or by code (not while the form runs its Load
+    /// handlers), and the change marks the form as modified unless SetFormModified is false.
     /// </summary>
     public abstract class SfcInputBox : TextBox, ISupportInitialize
     {
@@ -121,7 +121,7 @@ namespace Ixvilix.Construction.Windows.Controls
             if (changed)
             {
                 this.OnValueChanged();
-                if (!_initializing)
+                if (!_initializing && !SfcForm.IsLoading(this))
                 {
                     if (this.SetFormModified)
                     {

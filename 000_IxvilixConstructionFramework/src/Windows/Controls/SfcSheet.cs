@@ -236,7 +236,7 @@ namespace Ixvilix.Construction.Windows.Controls
         /// <summary>Raised before the user moves the active cell; the handler may cancel or redirect the move.</summary>
         public event MLeaveCellEventHandler LeaveCell;
 
-        /// <summary>Raised when a cell value really changes, by the user or by code.</summary>
+        /// <summary>Raised when a cell value really changes, by the user or by code (not while the form runs its Load handlers).</summary>
         public event EventHandler ValueModified;
 
         #endregion
@@ -729,7 +729,7 @@ namespace Ixvilix.Construction.Windows.Controls
             {
                 _grid.RefreshEdit();
             }
-            if (!_initializing)
+            if (!_initializing && !SfcForm.IsLoading(this))
             {
                 SfcForm.MarkModified(this);
                 EventHandler handler = this.ValueModified;
