@@ -30,6 +30,8 @@ namespace Ixvilix.Construction.ManifestPro
             this.mnuOutputExcel2032 = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuOutputCsv2081 = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuManifest = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuUnitFrame1010 = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuPrintingSlip = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuSettingDefault = new System.Windows.Forms.ToolStripMenuItem();
             this.pnlFrame = new System.Windows.Forms.Panel();
             this.menuMain.SuspendLayout();
@@ -102,9 +104,17 @@ namespace Ixvilix.Construction.ManifestPro
             // mnuManifest
             //
             this.mnuManifest.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuUnitFrame1010,
+            this.mnuPrintingSlip,
             this.mnuSettingDefault});
             this.mnuManifest.Name = "mnuManifest";
             this.mnuManifest.Text = "マニフェスト(&M)";
+            this.mnuUnitFrame1010.Name = "mnuUnitFrame1010";
+            this.mnuUnitFrame1010.Text = "マニフェスト伝票入力";
+            this.mnuUnitFrame1010.Click += new System.EventHandler(this.mnuUnitFrame1010_Click);
+            this.mnuPrintingSlip.Name = "mnuPrintingSlip";
+            this.mnuPrintingSlip.Text = "伝票狙い打ち印刷";
+            this.mnuPrintingSlip.Click += new System.EventHandler(this.mnuPrintingSlip_Click);
             this.mnuSettingDefault.Name = "mnuSettingDefault";
             this.mnuSettingDefault.Text = "画面の規定値設定";
             this.mnuSettingDefault.Click += new System.EventHandler(this.mnuSettingDefault_Click);
@@ -148,6 +158,8 @@ namespace Ixvilix.Construction.ManifestPro
         private System.Windows.Forms.ToolStripMenuItem mnuOutputExcel2032;
         private System.Windows.Forms.ToolStripMenuItem mnuOutputCsv2081;
         private System.Windows.Forms.ToolStripMenuItem mnuManifest;
+        private System.Windows.Forms.ToolStripMenuItem mnuUnitFrame1010;
+        private System.Windows.Forms.ToolStripMenuItem mnuPrintingSlip;
         private System.Windows.Forms.ToolStripMenuItem mnuSettingDefault;
         private System.Windows.Forms.Panel pnlFrame;
     }

@@ -269,6 +269,11 @@ namespace Ixvilix.Construction.ManifestPro
 
         #region マニフェスト（ユニット 1000）
 
+        private void mnuUnitFrame1010_Click(object sender, EventArgs e)
+        {
+            this.ShowFrame(new MfrUnit1000.AppUnitFrame1010());
+        }
+
         private void mnuSettingDefault_Click(object sender, EventArgs e)
         {
             using (var dlg = new MfrUnit1000.SettingDefaultDialog())
