@@ -22,6 +22,8 @@ namespace Ixvilix.Construction.ManifestPro
             this.mnuRestore = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuCreateDatabase = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuExit = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuManifest = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuPrintingSlip = new System.Windows.Forms.ToolStripMenuItem();
             this.pnlFrame = new System.Windows.Forms.Panel();
             this.menuMain.SuspendLayout();
             this.SuspendLayout();
@@ -29,7 +31,8 @@ namespace Ixvilix.Construction.ManifestPro
             // menuMain
             //
             this.menuMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.mnuSystem});
+            this.mnuSystem,
+            this.mnuManifest});
             this.menuMain.Name = "menuMain";
             //
             // mnuSystem
@@ -58,6 +61,16 @@ namespace Ixvilix.Construction.ManifestPro
             this.mnuExit.Name = "mnuExit";
             this.mnuExit.Text = "終了(&X)";
             this.mnuExit.Click += new System.EventHandler(this.mnuExit_Click);
+            //
+            // mnuManifest
+            //
+            this.mnuManifest.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuPrintingSlip});
+            this.mnuManifest.Name = "mnuManifest";
+            this.mnuManifest.Text = "マニフェスト(&M)";
+            this.mnuPrintingSlip.Name = "mnuPrintingSlip";
+            this.mnuPrintingSlip.Text = "伝票狙い打ち印刷";
+            this.mnuPrintingSlip.Click += new System.EventHandler(this.mnuPrintingSlip_Click);
             //
             // pnlFrame
             //
@@ -90,6 +103,8 @@ namespace Ixvilix.Construction.ManifestPro
         private System.Windows.Forms.ToolStripMenuItem mnuRestore;
         private System.Windows.Forms.ToolStripMenuItem mnuCreateDatabase;
         private System.Windows.Forms.ToolStripMenuItem mnuExit;
+        private System.Windows.Forms.ToolStripMenuItem mnuManifest;
+        private System.Windows.Forms.ToolStripMenuItem mnuPrintingSlip;
         private System.Windows.Forms.Panel pnlFrame;
     }
 }

@@ -266,5 +266,17 @@ namespace Ixvilix.Construction.ManifestPro
         }
 
         #endregion
+
+        #region マニフェスト (unit 1000)
+
+        private void mnuPrintingSlip_Click(object sender, EventArgs e)
+        {
+            using (var dlg = new MfrUnit1000.PrintingSlipDialog())
+            {
+                dlg.ShowDialog(this);
+            }
+        }
+
+        #endregion
     }
 }

@@ -13,7 +13,7 @@ using Utility = Ixvilix.Construction.Systems.Utility;
 using IO = Ixvilix.Construction.Systems.IO;
 using Controls = Ixvilix.Construction.Windows.Controls;
 using Drawing = Ixvilix.Construction.Windows.Drawing;
-using MfrCommon;
+using Ixvilix.Construction.ManifestPro.MfrCommon;
 
 namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
 {

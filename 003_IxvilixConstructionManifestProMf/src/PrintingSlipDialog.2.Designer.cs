@@ -5,7 +5,7 @@ using System.Resources;
 using System.ComponentModel;
 
 using Ixvilix.Construction.Windows.Controls;
-using MfrCommon;
+using Ixvilix.Construction.ManifestPro.MfrCommon;
 using Ixvilix.Construction.Systems.DB;
 
 using System.Data.Common;

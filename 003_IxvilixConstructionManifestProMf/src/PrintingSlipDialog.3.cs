@@ -9,7 +9,7 @@ using Ixvilix.Construction.Windows.Drawing;
 using Ixvilix.Construction.Systems.DB;
 using Ixvilix.Construction.Systems.Utility;
 using Ixvilix.Construction.ManifestPro.MfrCommon;
-using Ixvilix.Construction.ManifestPro.MfrCommon.AppProFile;
+using static Ixvilix.Construction.ManifestPro.MfrCommon.AppProFile;
 
 namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
 {

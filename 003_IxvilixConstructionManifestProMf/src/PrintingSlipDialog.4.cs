@@ -10,7 +10,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
     using Ixvilix.Construction.Windows.Controls;
     using Ixvilix.Construction.Windows.Drawing;
 
-    public partial class PrintingSlipDialog : SelriniaForm
+    public partial class PrintingSlipDialog : SfcForm
     {
         #region 外部定義メソッド
         #region OutputAddress
@@ -32,30 +32,30 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
         /// <param name="yTelNo">電話番号の描画開始位置Ｙ座標</param>
         /// <param name="telNo">電話番号</param>
         /// <param name="g">描画先グラフィックス インスタンス</param>
-        private void OutputAddress(float normalFontSize, float miniFontSize, int charLength, int borderLength, float width, float x, float yAddress, string address, float yName1, string name1, float? yName2, string name2, float yZipCode, string zipCode, float yTelNo, string telNo, SelriniaGraphics g)
+        private void OutputAddress(float normalFontSize, float miniFontSize, int charLength, int borderLength, float width, float x, float yAddress, string address, float yName1, string name1, float? yName2, string name2, float yZipCode, string zipCode, float yTelNo, string telNo, SfcGraphics g)
         {
-            g.DefaultFontInfo.Pitch = SelriniaFontInfo.PitchType.Pitch1_2;
+            g.DefaultFontInfo.Pitch = SfcFontInfo.PitchType.Pitch1_2;
 
             // 郵便番号
             g.DefaultFontInfo.Size = normalFontSize;
             // Zip codes are padded to 8 characters and phone numbers to 13, both in half pitch at
             // the normal size; the pitch set just above applies to both.
             g.DrawString(new PointF(x, yZipCode),
-                        SelriniaString.AdjustString(zipCode, 8, SelriniaString.PadMode.EnclosedWithSpace));
+                        SfcString.AdjustString(zipCode, 8, SfcString.PadMode.EnclosedWithSpace));
 
             // 電話番号
             g.DrawString(new PointF(x, yTelNo),
-                        SelriniaString.AdjustString(telNo, 13, SelriniaString.PadMode.EnclosedWithSpace));
+                        SfcString.AdjustString(telNo, 13, SfcString.PadMode.EnclosedWithSpace));
 
             // 住所
-            if (SelriniaString.GetSjisByteLength(address) > borderLength)
+            if (SfcString.GetSjisByteLength(address) > borderLength)
             {
                 // Long text is drawn at full pitch in the smaller font and wrapped to the given
                 // width, so it can run onto a second line instead of being clipped.
-                g.DefaultFontInfo.Pitch = SelriniaFontInfo.PitchType.Pitch1;
+                g.DefaultFontInfo.Pitch = SfcFontInfo.PitchType.Pitch1;
                 g.DefaultFontInfo.Size = miniFontSize;
                 g.DrawString(new PointF(x, yAddress),
-                            SelriniaString.AdjustString(address, charLength, SelriniaString.PadMode.EnclosedWithSpace),
+                            SfcString.AdjustString(address, charLength, SfcString.PadMode.EnclosedWithSpace),
                             width);
                 // Only the size is restored here. The pitch stays Pitch1 until the next branch
                 // sets it again, so each branch sets pitch itself before drawing.
@@ -65,26 +65,26 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
             {
                 // Pitch is set again because an earlier call may have left the shared
                 // DefaultFontInfo at Pitch1.
-                g.DefaultFontInfo.Pitch = SelriniaFontInfo.PitchType.Pitch1_2;
+                g.DefaultFontInfo.Pitch = SfcFontInfo.PitchType.Pitch1_2;
                 g.DrawString(new PointF(x, yAddress),
-                            SelriniaString.AdjustString(address, charLength, SelriniaString.PadMode.EnclosedWithSpace));
+                            SfcString.AdjustString(address, charLength, SfcString.PadMode.EnclosedWithSpace));
             }
 
             // 会社名
-            if (SelriniaString.GetSjisByteLength(name1) > borderLength ||
-                SelriniaString.GetSjisByteLength(name2) > borderLength)
+            if (SfcString.GetSjisByteLength(name1) > borderLength ||
+                SfcString.GetSjisByteLength(name2) > borderLength)
             {
-                g.DefaultFontInfo.Pitch = SelriniaFontInfo.PitchType.Pitch1;
+                g.DefaultFontInfo.Pitch = SfcFontInfo.PitchType.Pitch1;
                 g.DefaultFontInfo.Size = miniFontSize;
                 g.DrawString(new PointF(x, yName1),
-                                SelriniaString.AdjustString(name1, charLength, SelriniaString.PadMode.EnclosedWithSpace),
+                                SfcString.AdjustString(name1, charLength, SfcString.PadMode.EnclosedWithSpace),
                                 width);
                 // A second name line is drawn only when its Y position is given; name2 alone does
                 // not decide it.
                 if (yName2.HasValue)
                 {
                     g.DrawString(new PointF(x, yName2.Value),
-                                SelriniaString.AdjustString(name2, charLength, SelriniaString.PadMode.EnclosedWithSpace),
+                                SfcString.AdjustString(name2, charLength, SfcString.PadMode.EnclosedWithSpace),
                                 width);
                 }
                 // The size goes back to normal so that later drawing on the same graphics starts
@@ -93,13 +93,13 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
             }
             else
             {
-                g.DefaultFontInfo.Pitch = SelriniaFontInfo.PitchType.Pitch1_2;
+                g.DefaultFontInfo.Pitch = SfcFontInfo.PitchType.Pitch1_2;
                 g.DrawString(new PointF(x, yName1),
-                            SelriniaString.AdjustString(name1, charLength, SelriniaString.PadMode.EnclosedWithSpace));
+                            SfcString.AdjustString(name1, charLength, SfcString.PadMode.EnclosedWithSpace));
                 if (yName2.HasValue)
                 {
                     g.DrawString(new PointF(x, yName2.Value),
-                                SelriniaString.AdjustString(name2, charLength, SelriniaString.PadMode.EnclosedWithSpace));
+                                SfcString.AdjustString(name2, charLength, SfcString.PadMode.EnclosedWithSpace));
                 }
             }
         }
@@ -145,7 +145,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
         private void Form_Closing(object sender, FormClosingEventArgs e)
         {
             const bool SUCCESSFUL = true;
-            SelriniaButton fromButton = null;
+            SfcButton fromButton = null;
             DialogResult wkResult;
             bool issued;
 
@@ -175,8 +175,8 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
                 if (this.DialogResult == DialogResult.Yes ||
                     this.DialogResult == DialogResult.Cancel)
                 {
-                    wkResult = SelriniaMessageBox.Show("内容が変更されています。保存しますか？",
-                                                    SelriniaMessageBoxStyle.InformationOKCancelNo);
+                    wkResult = SfcMessageBox.Show("内容が変更されています。保存しますか？",
+                                                    SfcMessageBoxStyle.InformationOKCancelNo);
                     switch (wkResult)
                     {
                         // Choosing Yes turns the request into a save, which the block below
@@ -357,7 +357,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
         /// <summary>コントロールの値がモデファイされた時に発生する。</summary>
         /// <param name="sender">イベント発生元</param>
         /// <param name="e">イベント引数。</param>
-        private void selriniaControl_ValueModified(object sender, EventArgs e)
+        private void sfcControl_ValueModified(object sender, EventArgs e)
         {
             if (sender == sheDetail)
             {
@@ -439,10 +439,10 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
             {
                 RefreshManifestPatternFileName();
             }
-            else if (sender is SelriniaCheckBox)
+            else if (sender is SfcCheckBox)
             {
                 // Any check box not matched above is treated as a blank-out flag.
-                SettingsIsBlank((SelriniaCheckBox)sender);
+                SettingsIsBlank((SfcCheckBox)sender);
             }
         }
         #endregion
@@ -558,7 +558,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
         /// <summary>コントロールがフォーカスを失った時に発生します。</summary>
         /// <param name="sender">イベント発生元。</param>
         /// <param name="e">イベントの引数。</param>
-        private void selriniaControl_Leave(object sender, EventArgs e)
+        private void sfcControl_Leave(object sender, EventArgs e)
         {
             // Tab out of the unit type radio goes into the first detail cell. The modifier check
             // keeps Shift+Tab from landing there.
@@ -577,7 +577,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
         /// <summary>セルからセル移動する時に発生します。</summary>
         /// <param name="sender">イベント発生元。</param>
         /// <param name="e">イベントの引数。</param>
-        private void selriniaSheet_LeaveCell(object sender, MLeaveCellEventArgs e)
+        private void sfcSheet_LeaveCell(object sender, MLeaveCellEventArgs e)
         {
             if (sender == sheDetail)
             {
