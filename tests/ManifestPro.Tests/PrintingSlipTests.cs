@@ -1,0 +1,213 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Threading;
+using System.Windows.Forms;
+using Ixvilix.Construction.ManifestPro;
+using Ixvilix.Construction.ManifestPro.MfrCommon;
+using Ixvilix.Construction.ManifestPro.MfrUnit1000;
+using Ixvilix.Construction.Windows.Controls;
+using Xunit;
+
+namespace ManifestPro.Tests
+{
+    /// <summary>
+    /// 伝票狙い打ち印刷 (PrintingSlipDialog), opened from the main window's menu. Printing needs the
+    /// CUPS-PDF queue "PDF" that stubs/Printer/setup-printer.sh sets up; its PDFs are read back
+    /// with pdftotext.
+    /// </summary>
+    [Collection("Program")]
+    public class PrintingSlipTests
+    {
+        private const string PdfFolder = "/var/spool/cups-pdf/out";
+
+        public PrintingSlipTests()
+        {
+            TestEnvironment.UseNewDatabase();
+            AppSettings.ProFile.Database.BackupMode = DatabaseBackupMode.NonBackup;
+        }
+
+        [Fact]
+        public void PrintsTheSlipWithAPresetAndSavesTheReservedRecord()
+        {
+            var preset = AppSettings.ProFile.PrintSettings[1];
+            preset.SettingName = "伝票（横）";
+            preset.PrinterName = "PDF";
+            preset.PaperType = 0;
+            preset.Orientation = 1;
+            preset.PaperSourceName = "Tractor";
+            preset.AdjustOrigin = new Point(5, 3);
+            string[] before = PdfFiles();
+
+            Form owner = null;
+            using (var ui = new UiDriver())
+            {
+                ui.On<PrintingSlipDialog>(dlg =>
+                {
+                    owner = dlg.Owner;
+                    Field<SfcComboBox>(dlg, "cboPrintSetting").Value = 1;
+                    Field<SfcNumberBox>(dlg, "numSheetCopies").Value = 2;
+                    Field<SfcTextBox>(dlg, "txtGeneratorName").Value = "山田建設株式会社";
+                    Field<SfcTextBox>(dlg, "txtCarrier1Name").Value = "丸山運輸";
+                    var sheet = Field<SfcSheet>(dlg, "sheDetail");
+                    sheet.Cells[0, "IsChecked05"].Value = 1;
+                    sheet.Cells[0, "Quantity05"].Value = 12.5m;
+                    Field<SfcButton>(dlg, "btnPrint").PerformClick();
+                    Field<SfcButton>(dlg, "btnCancel").PerformClick();
+                }).Answer("No");
+                RunFromMainWindow();
+                Assert.Equal(new[] { "内容が変更されています。保存しますか？" }, ui.Messages);
+            }
+            Assert.IsType<AppMainForm>(owner);
+
+            Assert.Equal("山田建設株式会社", QueryTrnMftHeader.Single(-1).GeneratorName);
+            TrnMftSlip slip = QueryTrnMftSlip.First(-1);
+            Assert.Equal("丸山運輸", slip.Carrier1SignupName);
+            Assert.Equal(12.5m, slip.SlipQuantity);
+            TrnMftDetail detail = QueryTrnMftDetail.Single(-1, slip.SlipID, 5);
+            Assert.Equal(1, detail.IsChecked);
+            Assert.Equal(12.5m, detail.Quantity);
+
+            string pdf = WaitForNewPdf(before);
+            string text = Regex.Replace(Run("pdftotext", "\"" + pdf + "\" -"), @"\s", "");
+            Assert.Contains("山田建設株式会社", text);
+            Assert.Contains("丸山運輸", text);
+            Assert.Contains("12.50", text);
+            // The generator's name is drawn at (50.5, 35) mm, moved by the preset's offset (5, 3) mm.
+            Match word = Regex.Match(Run("pdftotext", "-bbox -f 1 -l 1 \"" + pdf + "\" -"), "xMin=\"([0-9.]+)\" yMin=\"([0-9.]+)\"[^>]*>山田建設株式会社<");
+            Assert.InRange(double.Parse(word.Groups[1].Value, CultureInfo.InvariantCulture) * 25.4 / 72, 55.0, 56.5);
+            Assert.InRange(double.Parse(word.Groups[2].Value, CultureInfo.InvariantCulture) * 25.4 / 72, 37.5, 39.5);
+            // Two copies of the landscape slip paper (10.7 x 8 inches).
+            string info = Run("pdfinfo", "\"" + pdf + "\"");
+            Assert.Matches(@"Pages:\s+2\n", info);
+            Assert.Matches(@"Page size:\s+770 x 576 pts", info);
+        }
+
+        [Theory]
+        [InlineData(null, "伝票印刷用のプリンタが未設定です。環境設定画面を確認してください。")]
+        [InlineData("NoSuchPrinter", "伝票印刷用のプリンタが存在しません。環境設定画面を確認してください。")]
+        public void PrintingNeedsAnInstalledPrinter(string printerName, string message)
+        {
+            AppSettings.ProFile.PrintSettings[0].PrinterName = printerName;
+            using (var ui = new UiDriver())
+            {
+                ui.On<PrintingSlipDialog>(dlg =>
+                {
+                    Field<SfcTextBox>(dlg, "txtGeneratorName").Value = "山田建設株式会社";
+                    Field<SfcButton>(dlg, "btnPrint").PerformClick();
+                    dlg.Close();
+                }).Answer("OK");
+                RunFromMainWindow();
+                Assert.Equal(new[] { message }, ui.Messages);
+            }
+            Assert.Null(QueryTrnMftHeader.Single(-1).GeneratorName);
+        }
+
+        [Fact]
+        public void SavesTheScreenAsAPatternFileAndOpensItAgain()
+        {
+            string folder = TestEnvironment.NewFolder("patterns");
+            AppSettings.ProFile.Excel.OutputFolderPath = folder;
+            string path = Path.Combine(folder, "山田建設_本社ビル.mpfx");
+            string offered = null;
+            string reopened = null;
+            using (var ui = new UiDriver())
+            {
+                ui.On<PrintingSlipDialog>(dlg =>
+                {
+                    Field<SfcTextBox>(dlg, "txtGeneratorName").Value = "山田建設";
+                    Field<SfcTextBox>(dlg, "txtGenerationSiteName").Value = "本社ビル";
+                    Field<SfcButton>(dlg, "btnSave").PerformClick();
+                }).On<Form>(form => offered = AnswerFileDialog(form, path)).On<PrintingSlipDialog>(dlg =>
+                {
+                    Field<SfcTextBox>(dlg, "txtGeneratorName").Value = "別の建設";
+                    Field<SfcButton>(dlg, "btnOpen").PerformClick();
+                }).Answer("No").On<Form>(form => AnswerFileDialog(form, path)).On<PrintingSlipDialog>(dlg =>
+                {
+                    reopened = Field<SfcTextBox>(dlg, "txtGeneratorName").Value;
+                    Field<SfcButton>(dlg, "btnCancel").PerformClick();
+                });
+                RunFromMainWindow();
+                Assert.Equal(new[] { "内容が変更されています。保存しますか？" }, ui.Messages);
+            }
+            Assert.Equal(path, offered);
+            Assert.Equal("山田建設", ManifestPatternFile.Read(path).TrnMftHeader.GeneratorName);
+            Assert.Equal("山田建設", reopened);
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            // Private fields of a base class (Mono's FileDialog) are found on that class.
+            Type type = owner.GetType();
+            while (type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance) == null)
+            {
+                type = type.BaseType;
+            }
+            return (T)type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        /// <summary>Opens the dialog with the main window's menu item, then closes the main window.</summary>
+        private static void RunFromMainWindow()
+        {
+            using (var main = new AppMainForm())
+            {
+                main.Shown += (sender, e) => main.BeginInvoke(new Action(() =>
+                {
+                    Field<ToolStripMenuItem>(main, "mnuPrintingSlip").PerformClick();
+                    main.Close();
+                }));
+                Application.Run(main);
+            }
+        }
+
+        /// <summary>
+        /// Answers Mono's file dialog (the form of an Open/SaveFileDialog) with a path, as a user
+        /// typing it and clicking Open/Save. Returns the path the dialog offered first.
+        /// </summary>
+        private static string AnswerFileDialog(Form form, string path)
+        {
+            FileDialog dialog = Field<FileDialog>(form, "owner");
+            string offered = Path.Combine(dialog.InitialDirectory, Field<ComboBox>(dialog, "fileNameComboBox").Text);
+            Field<ComboBox>(dialog, "fileNameComboBox").Text = path;
+            Field<Button>(dialog, "openSaveButton").PerformClick();
+            return offered;
+        }
+
+        private static string[] PdfFiles()
+        {
+            return Directory.Exists(PdfFolder) ? Directory.GetFiles(PdfFolder, "*.pdf") : new string[0];
+        }
+
+        /// <summary>Waits for the print queue to write a new PDF (cups-pdf works after the job is sent).</summary>
+        private static string WaitForNewPdf(string[] before)
+        {
+            for (int i = 0; i < 600; i++)
+            {
+                string pdf = PdfFiles().Except(before).FirstOrDefault();
+                if (pdf != null && Run("lpstat", "-o").Trim().Length == 0)
+                {
+                    return pdf;
+                }
+                Thread.Sleep(100);
+            }
+            throw new TimeoutException("No PDF came out in " + PdfFolder + " (run stubs/Printer/setup-printer.sh first).");
+        }
+
+        private static string Run(string program, string arguments)
+        {
+            var info = new ProcessStartInfo(program, arguments) { UseShellExecute = false, RedirectStandardOutput = true };
+            info.StandardOutputEncoding = System.Text.Encoding.UTF8;
+            using (Process process = Process.Start(info))
+            {
+                string output = process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
+                return output;
+            }
+        }
+    }
+}
