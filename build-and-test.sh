@@ -6,6 +6,8 @@ cd "$(dirname "$0")"
 dotnet build ManifestPro.sln -c Release -nologo -v q
 export MONO_IOMAP=all
 export PATH="$PWD/stubs/Spreadsheet:$PATH"
+# The slip printer (CUPS-PDF queue "PDF") the printing tests print to.
+bash stubs/Printer/setup-printer.sh >/dev/null
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 log=$(mktemp)
 status=0

@@ -274,6 +274,14 @@ namespace Ixvilix.Construction.ManifestPro
             this.ShowFrame(new MfrUnit1000.AppUnitFrame1010());
         }
 
+        private void mnuPrintingSlip_Click(object sender, EventArgs e)
+        {
+            using (var dlg = new MfrUnit1000.PrintingSlipDialog())
+            {
+                dlg.ShowDialog(this);
+            }
+        }
+
         private void mnuSettingDefault_Click(object sender, EventArgs e)
         {
             using (var dlg = new MfrUnit1000.SettingDefaultDialog())
