@@ -2,6 +2,8 @@
 // (Data Source, Initial Catalog, Integrated Security, ...) and opens the SQLite file that the
 // stand-in instance keeps for that database. It reports a SQL Server 2008 R2 version, as LINQ to
 // SQL decides its SQL dialect from ServerVersion.
+// Given an OLE DB connection string (Provider=…;Data Source=<file>, see AccessStandInFactory) it
+// opens that file as the SQLite database instead.
 using System;
 using System.Data;
 using System.Data.Common;
@@ -17,6 +19,7 @@ namespace SqlServerStandIn
         private string _connectionString = string.Empty;
         private string _dataSource = string.Empty;
         private string _initialCatalog = string.Empty;
+        private string _provider;
         private string _currentDatabase;
         private ConnectionState _state = ConnectionState.Closed;
         private StandInInstance _instance;
@@ -44,6 +47,7 @@ namespace SqlServerStandIn
                 builder.ConnectionString = value ?? string.Empty;
                 this._dataSource = GetValue(builder, "Data Source", "Server", "Address", "Addr", "Network Address") ?? string.Empty;
                 this._initialCatalog = GetValue(builder, "Initial Catalog", "Database") ?? string.Empty;
+                this._provider = GetValue(builder, "Provider");
                 this._connectionString = value ?? string.Empty;
             }
         }
@@ -107,6 +111,14 @@ namespace SqlServerStandIn
             if (this._state == ConnectionState.Open)
             {
                 throw new InvalidOperationException("The connection was not closed. The connection's current state is open.");
+            }
+            if (this._provider != null)
+            {
+                this._inner = StandInInstance.OpenFile(this._dataSource);
+                this._currentDatabase = System.IO.Path.GetFileNameWithoutExtension(this._dataSource);
+                this._state = ConnectionState.Open;
+                this.OnStateChange(new StateChangeEventArgs(ConnectionState.Closed, ConnectionState.Open));
+                return;
             }
             var instance = StandInInstance.Resolve(this._dataSource);
             string catalog = string.IsNullOrEmpty(this._initialCatalog) ? StandInInstance.MasterName : this._initialCatalog;
@@ -176,7 +188,7 @@ namespace SqlServerStandIn
 
         protected override DbProviderFactory DbProviderFactory
         {
-            get { return SqlStandInFactory.Instance; }
+            get { return this._provider != null ? (DbProviderFactory)AccessStandInFactory.Instance : SqlStandInFactory.Instance; }
         }
 
         protected override void Dispose(bool disposing)
