@@ -24,7 +24,7 @@ namespace Ixvilix.Construction.Windows.Controls
             this.ProcessReturnKey = ProcessReturnKeyItem.NextControl;
         }
 
-        /// <summary>True once the value of an input control on the form changed (by the user or by code).</summary>
+        /// <summary>True once the value of an input control on the form changed after Load (by the user or by code).</summary>
         public bool ControlsModified { get; set; }
 
         /// <summary>What the Enter key does; NextControl by default.</summary>
@@ -56,6 +56,8 @@ namespace Ixvilix.Construction.Windows.Controls
                 this.Size = this.Owner.Size;
             }
             base.OnLoad(e);
+            // The values the Load handlers put into the controls are the loaded state, not a change.
+            this.ControlsModified = false;
         }
 
         protected override bool ProcessDialogKey(Keys keyData)
