@@ -22,6 +22,8 @@ namespace Ixvilix.Construction.ManifestPro
             this.mnuRestore = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuCreateDatabase = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuExit = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuUnit3000 = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuUnitFrame3010 = new System.Windows.Forms.ToolStripMenuItem();
             this.pnlFrame = new System.Windows.Forms.Panel();
             this.menuMain.SuspendLayout();
             this.SuspendLayout();
@@ -30,6 +32,7 @@ namespace Ixvilix.Construction.ManifestPro
             //
             this.menuMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuSystem});
+            this.menuMain.Items.Add(this.mnuUnit3000);
             this.menuMain.Name = "menuMain";
             //
             // mnuSystem
@@ -58,6 +61,12 @@ namespace Ixvilix.Construction.ManifestPro
             this.mnuExit.Name = "mnuExit";
             this.mnuExit.Text = "終了(&X)";
             this.mnuExit.Click += new System.EventHandler(this.mnuExit_Click);
+            this.mnuUnit3000.DropDownItems.Add(this.mnuUnitFrame3010);
+            this.mnuUnit3000.Name = "mnuUnit3000";
+            this.mnuUnit3000.Text = "マスタ(&A)";
+            this.mnuUnitFrame3010.Name = "mnuUnitFrame3010";
+            this.mnuUnitFrame3010.Text = "会社マスタ登録";
+            this.mnuUnitFrame3010.Click += new System.EventHandler(this.mnuUnitFrame3010_Click);
             //
             // pnlFrame
             //
@@ -90,6 +99,8 @@ namespace Ixvilix.Construction.ManifestPro
         private System.Windows.Forms.ToolStripMenuItem mnuRestore;
         private System.Windows.Forms.ToolStripMenuItem mnuCreateDatabase;
         private System.Windows.Forms.ToolStripMenuItem mnuExit;
+        private System.Windows.Forms.ToolStripMenuItem mnuUnit3000;
+        private System.Windows.Forms.ToolStripMenuItem mnuUnitFrame3010;
         private System.Windows.Forms.Panel pnlFrame;
     }
 }

@@ -266,5 +266,14 @@ namespace Ixvilix.Construction.ManifestPro
         }
 
         #endregion
+
+        #region 会社マスタ（unit 3000）
+
+        private void mnuUnitFrame3010_Click(object sender, EventArgs e)
+        {
+            this.ShowFrame(new MfrUnit3000.AppUnitFrame3010());
+        }
+
+        #endregion
     }
 }

@@ -58,24 +58,24 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit3000
         {
 
             // ソート順
-            QueryMstCompany.SortType sortType = QueryMstCompany.SortType.CompanyCode;
+            QueryMstCompany.SortType sortType = QueryMstCompany.SortType.ID;
             // The cases match the radio item values 1 to 3 in the designer. Any other value keeps
             // code order.
             switch (rdoSortType.Value)
             {
                 case 1:
-                    sortType = QueryMstCompany.SortType.CompanyCode;
+                    sortType = QueryMstCompany.SortType.ID;
                     break;
                 case 2:
-                    sortType = QueryMstCompany.SortType.CompanyKana;
+                    sortType = QueryMstCompany.SortType.Kana;
                     break;
                 case 3:
-                    sortType = QueryMstCompany.SortType.AccessedTime;
+                    sortType = QueryMstCompany.SortType.UsedDate;
                     break;
             }
 
             // マスタ検索→一覧反映
-            _masterList = QueryMstCompany.ToList(sortType, txtCompanyName.Value, txtCompanyKana.Value);
+            _masterList = QueryMstCompany.ToList(sortType, txtCompanyName.Value, txtCompanyKana.Value, null);
             // The sheet is virtual. MaxMRows sets the row count and cell values are read from
             // _masterList in CellValueNeeded, so the two must always change together.
             sheMasterList.MaxMRows = _masterList.Count;
@@ -276,14 +276,14 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit3000
             if (sender == this.btnMasterNew)
             {
                 // 会社マスター登録ボタンがクリックされた場合
-                dialog = new EntryCompanyDialog(MasterHandleMode.Create, openedMasterBoundle);
+                dialog = new EntryCompanyDialog(MasterHandleMode.New, openedMasterBoundle);
             }
 
             // 複写新規
             if (sender == this.btnMasterCopy)
             {
                 // 会社複写登録ボタンがクリックされた場合
-                dialog = new EntryCompanyDialog(MasterHandleMode.CopyCreate, openedMasterBoundle);
+                dialog = new EntryCompanyDialog(MasterHandleMode.Copy, openedMasterBoundle);
             }
 
             // 編集

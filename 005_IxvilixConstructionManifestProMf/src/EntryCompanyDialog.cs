@@ -76,7 +76,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit3000
 
             if (_masterHandleMode == MasterHandleMode.New)
             {
-                iMstCompany = QueryMstCompany.New();
+                iMstCompany = QueryMstCompany.New(null);
             }
             else
             {
@@ -118,7 +118,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit3000
             if (_masterHandleMode == MasterHandleMode.New ||
                 _masterHandleMode == MasterHandleMode.Copy)
             {
-                iMstCompany = QueryMstCompany.New();
+                iMstCompany = QueryMstCompany.New(null);
                 // The new record is only queued here. The insert happens at SubmitChanges, after
                 // all fields below are set.
                 ctx.InsertOnSubmit(iMstCompany);
