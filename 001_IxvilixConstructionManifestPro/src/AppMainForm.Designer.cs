@@ -30,6 +30,8 @@ namespace Ixvilix.Construction.ManifestPro
             this.mnuOutputExcel2032 = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuOutputCsv2081 = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuManifest = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuMaster = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuUnitFrame3010 = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuUnitFrame1010 = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuPrintingSlip = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuSettingDefault = new System.Windows.Forms.ToolStripMenuItem();
@@ -42,6 +44,7 @@ namespace Ixvilix.Construction.ManifestPro
             this.menuMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuManifest,
             this.mnuReport,
+            this.mnuMaster,
             this.mnuSystem});
             this.menuMain.Name = "menuMain";
             //
@@ -101,6 +104,16 @@ namespace Ixvilix.Construction.ManifestPro
             this.mnuOutputCsv2081.Name = "mnuOutputCsv2081";
             this.mnuOutputCsv2081.Text = "CSV データ出力";
             this.mnuOutputCsv2081.Click += new System.EventHandler(this.mnuOutputCsv2081_Click);
+            // mnuMaster
+            //
+            this.mnuMaster.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuUnitFrame3010});
+            this.mnuMaster.Name = "mnuMaster";
+            this.mnuMaster.Text = "マスタ(&A)";
+            this.mnuUnitFrame3010.Name = "mnuUnitFrame3010";
+            this.mnuUnitFrame3010.Text = "会社マスタ登録";
+            this.mnuUnitFrame3010.Click += new System.EventHandler(this.mnuUnitFrame3010_Click);
+            //
             // mnuManifest
             //
             this.mnuManifest.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -158,6 +171,8 @@ namespace Ixvilix.Construction.ManifestPro
         private System.Windows.Forms.ToolStripMenuItem mnuOutputExcel2032;
         private System.Windows.Forms.ToolStripMenuItem mnuOutputCsv2081;
         private System.Windows.Forms.ToolStripMenuItem mnuManifest;
+        private System.Windows.Forms.ToolStripMenuItem mnuMaster;
+        private System.Windows.Forms.ToolStripMenuItem mnuUnitFrame3010;
         private System.Windows.Forms.ToolStripMenuItem mnuUnitFrame1010;
         private System.Windows.Forms.ToolStripMenuItem mnuPrintingSlip;
         private System.Windows.Forms.ToolStripMenuItem mnuSettingDefault;

@@ -343,5 +343,14 @@ namespace Ixvilix.Construction.ManifestPro
         }
 
         #endregion
+
+        #region マスタ（ユニット 3000）
+
+        private void mnuUnitFrame3010_Click(object sender, EventArgs e)
+        {
+            this.ShowFrame(new MfrUnit3000.AppUnitFrame3010());
+        }
+
+        #endregion
     }
 }

@@ -66,6 +66,8 @@ namespace Ixvilix.Construction.Windows.Controls
             {
                 _loading = false;
             }
+            // What the Load handlers fill in is the screen's starting point, not a change.
+            this.ControlsModified = false;
         }
 
         protected override bool ProcessDialogKey(Keys keyData)
