@@ -1,16 +1,15 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
-using System.Windows.Forms;
-using Ixvilix.Construction.ManifestPro;
 using Ixvilix.Construction.ManifestPro.MfrCommon;
 using Ixvilix.Construction.ManifestPro.MfrUnit3000;
 using Ixvilix.Construction.Windows.Controls;
 using Mono.Data.Sqlite;
 using OfficeOpenXml;
 using Xunit;
+using static ManifestPro.Tests.TestData;
+using static ManifestPro.Tests.UiDriver;
 
 namespace ManifestPro.Tests
 {
@@ -21,37 +20,6 @@ namespace ManifestPro.Tests
         public CompanyMasterTests()
         {
             TestEnvironment.UseNewDatabase();
-            AppSettings.ProFile.Database.BackupMode = DatabaseBackupMode.NonBackup;
-        }
-
-        /// <summary>A private field, declared in the object's class or one of its base classes.</summary>
-        private static T Field<T>(object owner, string name)
-        {
-            for (Type type = owner.GetType(); type != null; type = type.BaseType)
-            {
-                FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
-                if (field != null) return (T)field.GetValue(owner);
-            }
-            throw new MissingFieldException(owner.GetType().Name, name);
-        }
-
-        private static void Click(object owner, string button)
-        {
-            Field<SfcButton>(owner, button).PerformClick();
-        }
-
-        private static void InsertCompany(int companyID, string name, string kana, DateTime? usedDate = null, int visible = 1)
-        {
-            using (var db = new AppDataContext())
-            {
-                MstCompany company = QueryMstCompany.New(companyID);
-                company.CompanyName = name;
-                company.CompanyKana = kana;
-                company.UsedDate = usedDate;
-                company.Visible = visible;
-                db.InsertOnSubmit(company);
-                db.SubmitChanges();
-            }
         }
 
         private static MstCompany[] Companies()
@@ -65,28 +33,12 @@ namespace ManifestPro.Tests
         /// <summary>Opens the main window and in it 「会社マスタ登録」 from its menu, acts on the frame, then closes the window.</summary>
         private static void WithFrame(Action<AppUnitFrame3010> act)
         {
-            using (var main = new AppMainForm())
-            {
-                main.Show();
-                Field<ToolStripMenuItem>(main, "mnuUnitFrame3010").PerformClick();
-                act(Field<Panel>(main, "pnlFrame").Controls.OfType<AppUnitFrame3010>().Single());
-                main.Close();
-            }
+            FromMenu("マスタ(&A)", "会社マスタ登録", act);
         }
 
         private static string[] ListedNames(AppUnitFrame3010 frame)
         {
-            var sheet = Field<SfcSheet>(frame, "sheMasterList");
-            return Enumerable.Range(0, sheet.MRows.Count).Select(row => (string)sheet.Cells[row, "CompanyName"].Value).ToArray();
-        }
-
-        /// <summary>Answers the open (Mono) file dialog: types the path into its file name box and clicks Open/Save.</summary>
-        private static void AnswerFileDialog(string path)
-        {
-            Form form = Application.OpenForms.Cast<Form>().Last(item => item.GetType().Name == "DialogForm");
-            object fileDialog = Field<CommonDialog>(form, "owner");
-            Field<ComboBox>(fileDialog, "fileNameComboBox").Text = path;
-            Field<Button>(fileDialog, "openSaveButton").PerformClick();
+            return Column(Field<SfcSheet>(frame, "sheMasterList"), "CompanyName");
         }
 
         /// <summary>A source file for the import: an SQLite file, with a table MstCompany holding the rows when withTable.</summary>
@@ -122,10 +74,10 @@ namespace ManifestPro.Tests
         [Fact]
         public void FrameSearchesByNameAndKanaInTheThreeSortsStartingWithTheDefaultSort()
         {
-            InsertCompany(1, "丸山建設", "マルヤマケンセツ", new DateTime(2026, 3, 1));
-            InsertCompany(2, "佐藤商店", "サトウショウテン", new DateTime(2026, 4, 1));
-            InsertCompany(3, "青木建設", "アオキケンセツ", new DateTime(2026, 1, 1));
-            InsertCompany(4, "荒木建設", "アラキケンセツ", new DateTime(2026, 2, 1), 0);
+            InsertCompany(1, "丸山建設", "マルヤマケンセツ", company => company.UsedDate = new DateTime(2026, 3, 1));
+            InsertCompany(2, "佐藤商店", "サトウショウテン", company => company.UsedDate = new DateTime(2026, 4, 1));
+            InsertCompany(3, "青木建設", "アオキケンセツ", company => company.UsedDate = new DateTime(2026, 1, 1));
+            InsertCompany(4, "荒木建設", "アラキケンセツ", company => { company.UsedDate = new DateTime(2026, 2, 1); company.Visible = 0; });
             AppSettings.SetSysSettingsValue("DefaultSortType", "CompanyMasterScreen", 2);
             AppSettings.SaveSysSettings();
 
@@ -241,7 +193,7 @@ namespace ManifestPro.Tests
         public void ListPrintWritesTheCompaniesIntoTheTemplateAndStartsTheSpreadsheetProgram()
         {
             InsertCompany(1, "丸山建設", "マルヤマケンセツ");
-            InsertCompany(2, "佐藤商店", "サトウショウテン", null, 0);
+            InsertCompany(2, "佐藤商店", "サトウショウテン", company => company.Visible = 0);
             string folder = TestEnvironment.NewFolder("excel");
             string outputFilePath = Path.Combine(folder, "会社マスタ一覧.xlsx");
             string logFilePath = Path.Combine(folder, "EXCEL.log");
@@ -253,7 +205,7 @@ namespace ManifestPro.Tests
                 {
                     using (var ui = new UiDriver())
                     {
-                        ui.On<Form>(form => AnswerFileDialog(outputFilePath));
+                        ui.SaveAs(outputFilePath);
                         Click(frame, "btnOutputExcel");
                         Assert.Equal(0, ui.Pending);
                     }
@@ -292,7 +244,7 @@ namespace ManifestPro.Tests
                 using (var ui = new UiDriver())
                 {
                     ui.On<ImportCompanyDialog>(dlg => Click(dlg, "btnFilePath"))
-                      .On<Form>(form => AnswerFileDialog(sourceFilePath))
+                      .OpenFile(sourceFilePath)
                       .On<ImportCompanyDialog>(dlg => Click(dlg, "btnOK"))
                       .Answer("OK");
                     Click(frame, "btnImportPSProMaster");

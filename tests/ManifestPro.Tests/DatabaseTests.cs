@@ -5,6 +5,7 @@ using System.Reflection;
 using Ixvilix.Construction.ManifestPro;
 using Ixvilix.Construction.ManifestPro.MfrCommon;
 using Xunit;
+using static ManifestPro.Tests.TestData;
 
 namespace ManifestPro.Tests
 {
@@ -20,18 +21,6 @@ namespace ManifestPro.Tests
         {
             Type program = typeof(DBManagerDialog).Assembly.GetType("Ixvilix.Construction.ManifestPro.Program");
             return (string)program.GetMethod("GetDatabaseVersion", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
-        }
-
-        private static void InsertCompany(int companyID, string name)
-        {
-            using (var db = new AppDataContext())
-            {
-                MstCompany company = QueryMstCompany.New(companyID);
-                company.CompanyName = name;
-                company.CompanyKana = "カナ" + companyID;
-                db.InsertOnSubmit(company);
-                db.SubmitChanges();
-            }
         }
 
         [Fact]

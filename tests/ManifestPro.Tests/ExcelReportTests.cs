@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Ixvilix.Construction.ManifestPro;
 using Ixvilix.Construction.ManifestPro.MfrCommon;
@@ -11,6 +10,8 @@ using Ixvilix.Construction.ManifestPro.MfrUnit2000;
 using Ixvilix.Construction.Windows.Controls;
 using OfficeOpenXml;
 using Xunit;
+using static ManifestPro.Tests.TestData;
+using static ManifestPro.Tests.UiDriver;
 
 namespace ManifestPro.Tests
 {
@@ -26,158 +27,96 @@ namespace ManifestPro.Tests
         public ExcelReportTests()
         {
             TestEnvironment.UseNewDatabase();
-            AppSettings.ProFile.Database.BackupMode = DatabaseBackupMode.NonBackup;
             _outputFolder = TestEnvironment.NewFolder("excel");
             AppSettings.ProFile.Excel.OutputFolderPath = _outputFolder;
 
-            using (var db = new AppDataContext())
-            {
-                AddCompany(db, 101, "青木建設", "G-101");
-                AddCompany(db, 102, "佐藤工務店", "G-102");
-                AddCompany(db, 103, "鈴木組", "G-103");
-                AddCompany(db, 201, "丸山運送", "C-201");
-                AddCompany(db, 202, "東西運輸", "C-202");
-                AddCompany(db, 301, "山田処理", "D-301");
-                // header, issue date, generator, prefecture, site, contract, carrier 1, carrier 2, final disposal date, quantities (waste 1, waste 5)
-                AddManifest(db, 1, 1, 101, 13, "丸の内1-1", "本社ビル新築工事", 1, 201, null, 20, 2.5m, 1.0m);
-                AddManifest(db, 2, 5, 102, 14, "横浜市中区1-2", "倉庫解体工事", 0, 202, 201, 15, 4.0m, null);
-                AddManifest(db, 3, 10, 101, 13, "丸の内1-1", "本社ビル新築工事", 1, 201, null, 25, 1.5m, null);
-                AddManifest(db, 4, 12, 103, 13, "芝公園4-2", "タワー改修工事", 0, 202, null, 18, null, 0.5m);
-                db.SubmitChanges();
-            }
+            AddCompany(101, "青木建設", "G-101");
+            AddCompany(102, "佐藤工務店", "G-102");
+            AddCompany(103, "鈴木組", "G-103");
+            AddCompany(201, "丸山運送", "C-201");
+            AddCompany(202, "東西運輸", "C-202");
+            AddCompany(301, "山田処理", "D-301");
+            // header, issue date, generator, prefecture, site, contract, carrier 1, carrier 2, final disposal date, quantities (waste 1, waste 5)
+            AddManifest(1, 1, 101, 13, "丸の内1-1", "本社ビル新築工事", 1, 201, null, 20, 2.5m, 1.0m);
+            AddManifest(2, 5, 102, 14, "横浜市中区1-2", "倉庫解体工事", 0, 202, 201, 15, 4.0m, null);
+            AddManifest(3, 10, 101, 13, "丸の内1-1", "本社ビル新築工事", 1, 201, null, 25, 1.5m, null);
+            AddManifest(4, 12, 103, 13, "芝公園4-2", "タワー改修工事", 0, 202, null, 18, null, 0.5m);
         }
 
         private static readonly Dictionary<int, string> Names = new Dictionary<int, string>();
 
-        private static void AddCompany(AppDataContext db, int id, string name, string permissionNo)
+        private static void AddCompany(int id, string name, string permissionNo)
         {
-            MstCompany company = QueryMstCompany.New(id);
-            company.CompanyName = name;
             Names[id] = name;
-            company.PermissionNo = permissionNo;
-            company.Visible = 1;
-            db.InsertOnSubmit(company);
+            InsertCompany(id, name, null, company => company.PermissionNo = permissionNo);
         }
 
-        private static void AddManifest(AppDataContext db, int headerID, int day, int generatorID, int prefectureID, string siteAddress, string siteName,
+        private static void AddManifest(int headerID, int day, int generatorID, int prefectureID, string siteAddress, string siteName,
             int contract, int carrier1ID, int? carrier2ID, int finalDisposalDay, decimal? waste1, decimal? waste5)
         {
-            TrnMftHeader header = QueryTrnMftHeader.New(headerID);
-            header.IssueDate = new DateTime(2026, 4, day);
-            header.GeneratorID = generatorID;
-            header.GeneratorName = Names[generatorID];
-            header.GenerationSitePrefectureID = prefectureID;
-            header.GenerationSiteAddress = siteAddress;
-            header.GenerationSiteName = siteName;
-            header.ContractExists = contract;
-            db.InsertOnSubmit(header);
-
-            TrnMftSlip slip = QueryTrnMftSlip.New(headerID, 1);
-            slip.IssueNo = 1000000000L * 10 + headerID;
-            slip.UnitType = UnitTypeItem.Ton;
-            slip.Carrier1ID = carrier1ID;
-            slip.Carrier1Name = Names[carrier1ID];
-            slip.Carrier1Date = new DateTime(2026, 4, day + 1);
-            if (carrier2ID.HasValue)
+            InsertManifest(headerID, header =>
             {
-                slip.Carrier2ID = carrier2ID;
-                slip.Carrier2Name = Names[carrier2ID.Value];
-                slip.Carrier2Date = new DateTime(2026, 4, day + 2);
-            }
-            slip.DisposerID = 301;
-            slip.DisposerName = "山田処理";
-            slip.FinalDisposalDate = new DateTime(2026, 4, finalDisposalDay);
-            db.InsertOnSubmit(slip);
-
-            foreach (TrnMftDetail detail in QueryTrnMftDetail.New(headerID, 1))
+                header.IssueDate = new DateTime(2026, 4, day);
+                header.GeneratorID = generatorID;
+                header.GeneratorName = Names[generatorID];
+                header.GenerationSitePrefectureID = prefectureID;
+                header.GenerationSiteAddress = siteAddress;
+                header.GenerationSiteName = siteName;
+                header.ContractExists = contract;
+            }, 1, (slip, details) =>
             {
-                detail.Quantity = detail.WasteID == 1 ? waste1 : detail.WasteID == 5 ? waste5 : null;
-                detail.IsChecked = detail.Quantity.HasValue ? 1 : 0;
-                db.InsertOnSubmit(detail);
-            }
-        }
-
-        private static T Field<T>(object target, string name)
-        {
-            for (Type type = target.GetType(); type != null; type = type.BaseType)
-            {
-                FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
-                if (field != null)
+                slip.IssueNo = 1000000000L * 10 + headerID;
+                slip.UnitType = UnitTypeItem.Ton;
+                slip.Carrier1ID = carrier1ID;
+                slip.Carrier1Name = Names[carrier1ID];
+                slip.Carrier1Date = new DateTime(2026, 4, day + 1);
+                if (carrier2ID.HasValue)
                 {
-                    return (T)field.GetValue(target);
+                    slip.Carrier2ID = carrier2ID;
+                    slip.Carrier2Name = Names[carrier2ID.Value];
+                    slip.Carrier2Date = new DateTime(2026, 4, day + 2);
                 }
-            }
-            throw new MissingFieldException(target.GetType().Name, name);
+                slip.DisposerID = 301;
+                slip.DisposerName = "山田処理";
+                slip.FinalDisposalDate = new DateTime(2026, 4, finalDisposalDay);
+                foreach (TrnMftDetail detail in details)
+                {
+                    detail.Quantity = detail.WasteID == 1 ? waste1 : detail.WasteID == 5 ? waste5 : null;
+                    detail.IsChecked = detail.Quantity.HasValue ? 1 : 0;
+                }
+            });
         }
 
         /// <summary>
-        /// Opens the report from the main window's menu item, fills the dialog, clicks 「Excel 出力」,
+        /// Opens the report from the main window's menu 「帳票」, fills the dialog, clicks 「Excel 出力」,
         /// answers the save-file dialog with <paramref name="fileName"/> (null: a message box is expected
         /// instead and answered OK), closes the dialog and the main window.
         /// </summary>
         private UiDriver RunReport<T>(string menuItem, Action<T> fill, string fileName) where T : Form
         {
-            var ui = new UiDriver();
             Form owner = null;
-            Exception error = null;
-            ui.On<AppMainForm>(main => Field<ToolStripMenuItem>(main, menuItem).PerformClick())
-                .On<T>(dlg =>
+            using (var ui = new UiDriver())
+            {
+                ui.On<T>(dlg =>
                 {
                     owner = dlg.Owner;
-                    try
-                    {
-                        fill(dlg);
-                        Field<SfcButton>(dlg, "btnOutput").PerformClick();
-                    }
-                    catch (Exception ex)
-                    {
-                        // An action's exception would be lost in the message loop: end the run.
-                        error = ex;
-                        dlg.Close();
-                        owner.Close();
-                    }
+                    fill(dlg);
+                    Click(dlg, "btnOutput");
                 });
-            if (fileName != null)
-            {
-                OnSaveFileDialog(ui, Path.Combine(_outputFolder, fileName));
+                if (fileName != null)
+                {
+                    ui.SaveAs(Path.Combine(_outputFolder, fileName));
+                }
+                else
+                {
+                    ui.Answer("OK");
+                }
+                ui.On<T>(dlg => dlg.Close());
+                FromMenu("帳票(&R)", menuItem);
+                Assert.Equal(0, ui.Pending);
+                Assert.IsType<AppMainForm>(owner);
+                return ui;
             }
-            else
-            {
-                ui.Answer("OK");
-            }
-            ui.On<T>(dlg => dlg.Close()).On<AppMainForm>(main => main.Close());
-            using (var main = new AppMainForm())
-            {
-                Application.Run(main);
-            }
-            ui.Dispose();
-            Assert.Null(error);
-            Assert.Equal(0, ui.Pending);
-            Assert.IsType<AppMainForm>(owner);
-            return ui;
-        }
-
-        /// <summary>
-        /// Mono's SaveFileDialog runs as a CommonDialog.DialogForm whose owner field is the FileDialog:
-        /// types the path into its file-name box and clicks its save button.
-        /// </summary>
-        private static void OnSaveFileDialog(UiDriver ui, string path)
-        {
-            Type formType = typeof(Form).Assembly.GetType("System.Windows.Forms.CommonDialog+DialogForm", true);
-            Action<Form> answer = form =>
-            {
-                object fileDialog = Field<object>(form, "owner");
-                Field<ComboBox>(fileDialog, "fileNameComboBox").Text = path;
-                Field<Button>(fileDialog, "openSaveButton").PerformClick();
-            };
-            object typed = typeof(ExcelReportTests).GetMethod("Typed", BindingFlags.NonPublic | BindingFlags.Static)
-                .MakeGenericMethod(formType).Invoke(null, new object[] { answer });
-            typeof(UiDriver).GetMethod("On").MakeGenericMethod(formType).Invoke(ui, new[] { typed });
-        }
-
-        private static Action<TForm> Typed<TForm>(Action<Form> act) where TForm : Form
-        {
-            return form => act(form);
         }
 
         private ExcelWorkbook Read(string fileName)
@@ -220,7 +159,7 @@ namespace ManifestPro.Tests
         [Fact]
         public void Report2011ListsTheReceiptsPerGeneratorWithSubtotalsOnAWholeAndAPerWasteSheet()
         {
-            RunReport<OutputExcel2011Dialog>("mnuOutputExcel2011", dlg => { }, "受入表.xlsx");
+            RunReport<OutputExcel2011Dialog>("産業廃棄物受入表", dlg => { }, "受入表.xlsx");
 
             ExcelWorkbook book = Read("受入表.xlsx");
             Assert.Equal(new[] { "産業廃棄物受入表", "産業廃棄物受入表-01_コンクリートがら", "産業廃棄物受入表-05_廃プラスチック類" }, SheetNames(book));
@@ -242,7 +181,7 @@ namespace ManifestPro.Tests
         [Fact]
         public void Report2012SumsPerGeneratorSiteAndWasteOnSheetsPerPrefecture()
         {
-            RunReport<OutputExcel2012Dialog>("mnuOutputExcel2012", dlg => { }, "受入集計表.xlsx");
+            RunReport<OutputExcel2012Dialog>("産業廃棄物受入集計表", dlg => { }, "受入集計表.xlsx");
 
             ExcelWorkbook book = Read("受入集計表.xlsx");
             Assert.Equal(new[] { "東京都", "東京都-01_コンクリートがら", "東京都-05_廃プラスチック類", "神奈川県", "神奈川県-01_コンクリートがら" }, SheetNames(book));
@@ -261,7 +200,7 @@ namespace ManifestPro.Tests
         [Fact]
         public void Report2022InContractorOrderSumsAndCountsPerContractorChain()
         {
-            RunReport<OutputExcel2022Dialog>("mnuOutputExcel2022", dlg => Field<SfcRadioGroup>(dlg, "rdoSortType").Value = 2, "排出集計表.xlsx");
+            RunReport<OutputExcel2022Dialog>("産業廃棄物排出集計表", dlg => Field<SfcRadioGroup>(dlg, "rdoSortType").Value = 2, "排出集計表.xlsx");
 
             ExcelWorkbook book = Read("排出集計表.xlsx");
             Assert.Equal(new[] { "東京都", "東京都-01_コンクリートがら", "東京都-05_廃プラスチック類", "神奈川県", "神奈川県-01_コンクリートがら" }, SheetNames(book));
@@ -282,7 +221,7 @@ namespace ManifestPro.Tests
         [Fact]
         public void Report2031ListsTheCarriersManifestsWithTheDateOfItsLeg()
         {
-            RunReport<OutputExcel2031Dialog>("mnuOutputExcel2031", dlg => Field<SfcNumberBox>(dlg, "numCarrierID").Value = 201, "運搬表.xlsx");
+            RunReport<OutputExcel2031Dialog>("産業廃棄物運搬表", dlg => Field<SfcNumberBox>(dlg, "numCarrierID").Value = 201, "運搬表.xlsx");
 
             ExcelWorkbook book = Read("運搬表.xlsx");
             Assert.Equal(new[] { "産業廃棄物運搬表", "産業廃棄物運搬表-01_コンクリートがら", "産業廃棄物運搬表-05_廃プラスチック類" }, SheetNames(book));
@@ -299,7 +238,7 @@ namespace ManifestPro.Tests
         [Fact]
         public void Report2032SumsPerGeneratorAndChainWithPermissionNumbers()
         {
-            RunReport<OutputExcel2032Dialog>("mnuOutputExcel2032", dlg => { }, "運搬集計表.xlsx");
+            RunReport<OutputExcel2032Dialog>("産業廃棄物運搬集計表", dlg => { }, "運搬集計表.xlsx");
 
             ExcelWorkbook book = Read("運搬集計表.xlsx");
             Assert.Equal(new[] { "東京都", "東京都-01_コンクリートがら", "東京都-05_廃プラスチック類", "神奈川県", "神奈川県-01_コンクリートがら" }, SheetNames(book));
@@ -318,7 +257,7 @@ namespace ManifestPro.Tests
         [Fact]
         public void ReportRefusesWhenNeitherContractBoxIsTicked()
         {
-            UiDriver ui = RunReport<OutputExcel2031Dialog>("mnuOutputExcel2031", dlg =>
+            UiDriver ui = RunReport<OutputExcel2031Dialog>("産業廃棄物運搬表", dlg =>
             {
                 Field<SfcCheckBox>(dlg, "chkContractYes").Value = 0;
                 Field<SfcCheckBox>(dlg, "chkContractNo").Value = 0;
@@ -331,7 +270,7 @@ namespace ManifestPro.Tests
         [Fact]
         public void ReportRefusesWhenNoDataIsInTheRange()
         {
-            UiDriver ui = RunReport<OutputExcel2011Dialog>("mnuOutputExcel2011", dlg =>
+            UiDriver ui = RunReport<OutputExcel2011Dialog>("産業廃棄物受入表", dlg =>
             {
                 Field<SfcDateBox>(dlg, "dteFromDate").Value = new DateTime(2026, 5, 1);
                 Field<SfcDateBox>(dlg, "dteToDate").Value = new DateTime(2026, 5, 31);

@@ -1,13 +1,12 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Windows.Forms;
-using Ixvilix.Construction.ManifestPro;
 using Ixvilix.Construction.ManifestPro.MfrCommon;
 using Ixvilix.Construction.ManifestPro.MfrUnit1000;
 using Ixvilix.Construction.Windows.Controls;
 using Xunit;
+using static ManifestPro.Tests.TestData;
+using static ManifestPro.Tests.UiDriver;
 
 namespace ManifestPro.Tests
 {
@@ -18,62 +17,30 @@ namespace ManifestPro.Tests
         public ManifestEntryTests()
         {
             TestEnvironment.UseNewDatabase();
-            AppSettings.ProFile.Database.BackupMode = DatabaseBackupMode.NonBackup;
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            for (Type type = owner.GetType(); ; type = type.BaseType)
-            {
-                FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
-                if (field != null)
-                {
-                    return (T)field.GetValue(owner);
-                }
-            }
-        }
-
-        private static void Click(object owner, string button)
-        {
-            Field<SfcButton>(owner, button).PerformClick();
         }
 
         /// <summary>Stores a group: its header and one slip per issue number, each with a detail per waste.</summary>
         private static void AddGroup(int headerID, DateTime issueDate, string generatorName, string siteAddress, params long[] issueNoSNs)
         {
-            using (var db = new AppDataContext())
+            InsertManifest(headerID, header =>
             {
-                TrnMftHeader header = QueryTrnMftHeader.New(headerID);
                 header.IssueDate = issueDate;
                 header.GeneratorName = generatorName;
                 header.GenerationSiteAddress = siteAddress;
                 header.GenerationSiteName = generatorName + "現場";
-                db.InsertOnSubmit(header);
-                for (int slipID = 1; slipID <= issueNoSNs.Length; slipID++)
-                {
-                    TrnMftSlip slip = QueryTrnMftSlip.New(headerID, slipID);
-                    slip.IssueNoSN = issueNoSNs[slipID - 1];
-                    slip.IssueNoCD = (int)(slip.IssueNoSN % 7);
-                    slip.IssueNo = slip.IssueNoSN * 10 + slip.IssueNoCD;
-                    slip.SlipQuantity = slipID;
-                    db.InsertOnSubmit(slip);
-                    db.InsertAllOnSubmit(QueryTrnMftDetail.New(headerID, slipID));
-                }
-                db.SubmitChanges();
-            }
+            }, issueNoSNs.Length, (slip, details) =>
+            {
+                slip.IssueNoSN = issueNoSNs[slip.SlipID - 1];
+                slip.IssueNoCD = (int)(slip.IssueNoSN % 7);
+                slip.IssueNo = slip.IssueNoSN * 10 + slip.IssueNoCD;
+                slip.SlipQuantity = slip.SlipID;
+            });
         }
 
         /// <summary>Opens the main window, opens 「マニフェスト伝票入力」 from its menu, acts on the frame, closes the window.</summary>
-        private static void OnFrame(Action<AppUnitFrame1010> act)
+        internal static void OnFrame(Action<AppUnitFrame1010> act)
         {
-            using (var main = new AppMainForm())
-            {
-                main.Show();
-                Application.DoEvents();
-                Field<ToolStripMenuItem>(main, "mnuUnitFrame1010").PerformClick();
-                act((AppUnitFrame1010)Field<Panel>(main, "pnlFrame").Controls[0]);
-                main.Close();
-            }
+            FromMenu("マニフェスト(&M)", "マニフェスト伝票入力", act);
         }
 
         private static SfcSheet Sheet(object owner, string name)
@@ -87,32 +54,6 @@ namespace ManifestPro.Tests
             var sheet = Sheet(dlg, "sheDetail");
             sheet.ActiveCellKey = "Quantity" + wasteID;
             sheet.Cells[0, "Quantity" + wasteID].Value = quantity;
-        }
-
-        /// <summary>Answers Mono's file dialog (a form whose owner is the FileDialog): types the path and clicks its OK.</summary>
-        private static void ChooseFile(Form dialogForm, string path)
-        {
-            object fileDialog = Field<object>(dialogForm, "owner");
-            Field<ComboBox>(fileDialog, "fileNameComboBox").Text = path;
-            Field<Button>(fileDialog, "openSaveButton").PerformClick();
-        }
-
-        private static string[] Column(SfcSheet sheet, string key)
-        {
-            return Enumerable.Range(0, sheet.MRows.Count).Select(row => Convert.ToString(sheet.Cells[row, key].Value)).ToArray();
-        }
-
-        private static TrnMftHeader[] Headers()
-        {
-            using (var db = new AppDataContext())
-            {
-                return db.Table.TrnMftHeader.Where(item => item.HeaderID >= 1).OrderBy(item => item.HeaderID).ToArray();
-            }
-        }
-
-        private static TrnMftSlip[] Slips(int headerID)
-        {
-            return QueryTrnMftSlip.ToList(headerID).OrderBy(item => item.SlipID).ToArray();
         }
 
         [Fact]
@@ -212,7 +153,7 @@ namespace ManifestPro.Tests
             {
                 OnFrame(frame =>
                 {
-                    ui.On<Form>(dialog => ChooseFile(dialog, path)).On<EntryManifestDialog>(dlg =>
+                    ui.OpenFile(path).On<EntryManifestDialog>(dlg =>
                     {
                         Field<SfcDateBox>(dlg, "dteIssueDate").Value = new DateTime(2026, 4, 2);
                         Field<SfcTextBox>(dlg, "txtIssueNoSN").Value = "2000000001";

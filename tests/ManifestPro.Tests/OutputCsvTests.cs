@@ -1,13 +1,11 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Windows.Forms;
-using Ixvilix.Construction.ManifestPro;
 using Ixvilix.Construction.ManifestPro.MfrCommon;
 using Ixvilix.Construction.ManifestPro.MfrUnit2000;
 using Ixvilix.Construction.Windows.Controls;
 using Xunit;
+using static ManifestPro.Tests.UiDriver;
 
 namespace ManifestPro.Tests
 {
@@ -23,71 +21,31 @@ namespace ManifestPro.Tests
             AppSettings.ProFile.Excel.OutputFolderPath = _folder;
         }
 
-        /// <summary>A private field, looked up on the object's type and its base types.</summary>
-        private static T Field<T>(object target, string name)
-        {
-            for (Type type = target.GetType(); type != null; type = type.BaseType)
-            {
-                FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
-                if (field != null) return (T)field.GetValue(target);
-            }
-            throw new MissingFieldException(target.GetType().Name, name);
-        }
-
-        /// <summary>Opens 「CSV データ出力」 from the main window's menu, as a user would.</summary>
-        private static void OpenFromMainWindow()
-        {
-            using (var main = new AppMainForm())
-            {
-                main.Show();
-                Field<ToolStripMenuItem>(main, "mnuOutputCsv2081").PerformClick();
-            }
-        }
-
         private static void ChooseRangeAndOutput(OutputCsv2081Dialog dlg, DateTime from, DateTime to)
         {
             Field<SfcDateBox>(dlg, "dteFromIssueDate").Value = from;
             Field<SfcDateBox>(dlg, "dteToIssueDate").Value = to;
-            Field<SfcButton>(dlg, "btnOutput").PerformClick();
+            Click(dlg, "btnOutput");
         }
 
-        /// <summary>
-        /// Answers the save-file dialog. Under Mono it is a Form (CommonDialog.DialogForm) whose
-        /// "owner" is the SaveFileDialog: its file-name box gets the path and its save button is
-        /// clicked. Returns the name the dialog offered.
-        /// </summary>
-        private static string SaveAs(Form form, string path)
+        private static void InsertManifest(int headerID, DateTime issueDate, params Tuple<long, int[]>[] slips)
         {
-            if (form.GetType().Name != "DialogForm")
+            TestData.InsertManifest(headerID, header =>
             {
-                form = Application.OpenForms.Cast<Form>().Last(item => item.GetType().Name == "DialogForm");
-            }
-            var fileDialog = Field<SaveFileDialog>(form, "owner");
-            var fileName = Field<ComboBox>(fileDialog, "fileNameComboBox");
-            string offered = fileName.Text;
-            fileName.Text = path;
-            Field<Button>(fileDialog, "openSaveButton").PerformClick();
-            return offered;
-        }
-
-        private static void InsertManifest(AppDataContext db, int headerID, DateTime issueDate, params Tuple<int, long, int[]>[] slips)
-        {
-            TrnMftHeader header = QueryTrnMftHeader.New(headerID);
-            header.IssueDate = issueDate;
-            header.IssueStuffSect = "工事部";
-            header.IssueStuffName = "山田太郎";
-            header.ContractExists = ContractExistsItem.Yes;
-            header.ExpirationDate = new DateTime(2027, 3, 31);
-            header.GeneratorID = 101;
-            header.GeneratorName = "青木建設";
-            header.GenerationSitePrefectureID = 13;
-            header.GenerationSiteAddress = "東京都千代田区1-1";
-            header.GenerationSiteName = "本社ビル\r\n新築工事";
-            db.InsertOnSubmit(header);
-            foreach (var slipData in slips)
+                header.IssueDate = issueDate;
+                header.IssueStuffSect = "工事部";
+                header.IssueStuffName = "山田太郎";
+                header.ContractExists = ContractExistsItem.Yes;
+                header.ExpirationDate = new DateTime(2027, 3, 31);
+                header.GeneratorID = 101;
+                header.GeneratorName = "青木建設";
+                header.GenerationSitePrefectureID = 13;
+                header.GenerationSiteAddress = "東京都千代田区1-1";
+                header.GenerationSiteName = "本社ビル\r\n新築工事";
+            }, slips.Length, (slip, details) =>
             {
-                TrnMftSlip slip = QueryTrnMftSlip.New(headerID, slipData.Item1);
-                slip.IssueNo = slipData.Item2;
+                var slipData = slips[slip.SlipID - 1];
+                slip.IssueNo = slipData.Item1;
                 slip.UnitType = UnitTypeItem.Ton;
                 slip.StateType = StateTypeItem.Solid;
                 slip.StyleType = StyleTypeItem.Piece;
@@ -102,18 +60,13 @@ namespace ManifestPro.Tests
                 slip.ReshipmentSiteQuantity = 2.5m;
                 slip.ReshipmentSiteUnitType = ReshipmentSiteUnitTypeItem.CubicMeter;
                 slip.Remarks = "備考1\r\n備考2";
-                db.InsertOnSubmit(slip);
                 // One detail per waste, as the entry dialog saves them; only the quantified are lines.
-                foreach (TrnMftDetail detail in QueryTrnMftDetail.New(headerID, slipData.Item1))
+                foreach (TrnMftDetail detail in details.Where(item => slipData.Item2.Contains(item.WasteID)))
                 {
-                    if (slipData.Item3.Contains(detail.WasteID))
-                    {
-                        detail.IsChecked = 1;
-                        detail.Quantity = detail.WasteID + 0.5m;
-                    }
-                    db.InsertOnSubmit(detail);
+                    detail.IsChecked = 1;
+                    detail.Quantity = detail.WasteID + 0.5m;
                 }
-            }
+            });
         }
 
         private static string[] Fields(string line)
@@ -125,24 +78,19 @@ namespace ManifestPro.Tests
         [Fact]
         public void CsvExportWritesEveryDetailLineOfTheIssueDateRange()
         {
-            using (var db = new AppDataContext())
-            {
-                InsertManifest(db, 1, new DateTime(2026, 4, 10),
-                    Tuple.Create(1, 20000000002L, new[] { 1, 9 }), Tuple.Create(2, 10000000001L, new[] { 3 }));
-                InsertManifest(db, 2, new DateTime(2026, 4, 30), Tuple.Create(1, 30000000003L, new[] { 23 }));
-                InsertManifest(db, 3, new DateTime(2026, 5, 1), Tuple.Create(1, 40000000004L, new[] { 1 }));
-                db.SubmitChanges();
-            }
+            InsertManifest(1, new DateTime(2026, 4, 10), Tuple.Create(20000000002L, new[] { 1, 9 }), Tuple.Create(10000000001L, new[] { 3 }));
+            InsertManifest(2, new DateTime(2026, 4, 30), Tuple.Create(30000000003L, new[] { 23 }));
+            InsertManifest(3, new DateTime(2026, 5, 1), Tuple.Create(40000000004L, new[] { 1 }));
 
             string path = Path.Combine(_folder, "交付データ.csv");
             string offered = null;
             using (var ui = new UiDriver())
             {
                 ui.On<OutputCsv2081Dialog>(dlg => ChooseRangeAndOutput(dlg, new DateTime(2026, 4, 1), new DateTime(2026, 4, 30)))
-                  .On<Form>(form => offered = SaveAs(form, path))
+                  .SaveAs(path, (folder, name) => offered = name)
                   .Answer("OK")
-                  .On<OutputCsv2081Dialog>(dlg => Field<SfcButton>(dlg, "btnCancel").PerformClick());
-                OpenFromMainWindow();
+                  .On<OutputCsv2081Dialog>(dlg => Click(dlg, "btnCancel"));
+                FromMenu("帳票(&R)", "CSV データ出力");
                 Assert.Equal(0, ui.Pending);
                 Assert.Equal(new[] { "CSVデータの出力が正常に完了しました。" }, ui.Messages);
             }
@@ -182,8 +130,8 @@ namespace ManifestPro.Tests
             {
                 ui.On<OutputCsv2081Dialog>(dlg => ChooseRangeAndOutput(dlg, new DateTime(2025, 1, 1), new DateTime(2025, 12, 31)))
                   .Answer("OK")
-                  .On<OutputCsv2081Dialog>(dlg => Field<SfcButton>(dlg, "btnCancel").PerformClick());
-                OpenFromMainWindow();
+                  .On<OutputCsv2081Dialog>(dlg => Click(dlg, "btnCancel"));
+                FromMenu("帳票(&R)", "CSV データ出力");
                 Assert.Equal(0, ui.Pending);
                 Assert.Equal(new[] { "条件に該当するデータが存在しません。" }, ui.Messages);
             }

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
@@ -13,6 +12,7 @@ using Ixvilix.Construction.ManifestPro.MfrCommon;
 using Ixvilix.Construction.ManifestPro.MfrUnit1000;
 using Ixvilix.Construction.Windows.Controls;
 using Xunit;
+using static ManifestPro.Tests.UiDriver;
 
 namespace ManifestPro.Tests
 {
@@ -29,7 +29,6 @@ namespace ManifestPro.Tests
         public PrintingSlipTests()
         {
             TestEnvironment.UseNewDatabase();
-            AppSettings.ProFile.Database.BackupMode = DatabaseBackupMode.NonBackup;
         }
 
         [Fact]
@@ -57,10 +56,10 @@ namespace ManifestPro.Tests
                     var sheet = Field<SfcSheet>(dlg, "sheDetail");
                     sheet.Cells[0, "IsChecked05"].Value = 1;
                     sheet.Cells[0, "Quantity05"].Value = 12.5m;
-                    Field<SfcButton>(dlg, "btnPrint").PerformClick();
-                    Field<SfcButton>(dlg, "btnCancel").PerformClick();
+                    Click(dlg, "btnPrint");
+                    Click(dlg, "btnCancel");
                 }).Answer("No");
-                RunFromMainWindow();
+                FromMenu("マニフェスト(&M)", "伝票狙い打ち印刷");
                 Assert.Equal(new[] { "内容が変更されています。保存しますか？" }, ui.Messages);
             }
             Assert.IsType<AppMainForm>(owner);
@@ -99,10 +98,10 @@ namespace ManifestPro.Tests
                 ui.On<PrintingSlipDialog>(dlg =>
                 {
                     Field<SfcTextBox>(dlg, "txtGeneratorName").Value = "山田建設株式会社";
-                    Field<SfcButton>(dlg, "btnPrint").PerformClick();
+                    Click(dlg, "btnPrint");
                     dlg.Close();
                 }).Answer("OK");
-                RunFromMainWindow();
+                FromMenu("マニフェスト(&M)", "伝票狙い打ち印刷");
                 Assert.Equal(new[] { message }, ui.Messages);
             }
             Assert.Null(QueryTrnMftHeader.Single(-1).GeneratorName);
@@ -122,60 +121,22 @@ namespace ManifestPro.Tests
                 {
                     Field<SfcTextBox>(dlg, "txtGeneratorName").Value = "山田建設";
                     Field<SfcTextBox>(dlg, "txtGenerationSiteName").Value = "本社ビル";
-                    Field<SfcButton>(dlg, "btnSave").PerformClick();
-                }).On<Form>(form => offered = AnswerFileDialog(form, path)).On<PrintingSlipDialog>(dlg =>
+                    Click(dlg, "btnSave");
+                }).SaveAs(path, (folder, name) => offered = Path.Combine(folder, name)).On<PrintingSlipDialog>(dlg =>
                 {
                     Field<SfcTextBox>(dlg, "txtGeneratorName").Value = "別の建設";
-                    Field<SfcButton>(dlg, "btnOpen").PerformClick();
-                }).Answer("No").On<Form>(form => AnswerFileDialog(form, path)).On<PrintingSlipDialog>(dlg =>
+                    Click(dlg, "btnOpen");
+                }).Answer("No").OpenFile(path).On<PrintingSlipDialog>(dlg =>
                 {
                     reopened = Field<SfcTextBox>(dlg, "txtGeneratorName").Value;
-                    Field<SfcButton>(dlg, "btnCancel").PerformClick();
+                    Click(dlg, "btnCancel");
                 });
-                RunFromMainWindow();
+                FromMenu("マニフェスト(&M)", "伝票狙い打ち印刷");
                 Assert.Equal(new[] { "内容が変更されています。保存しますか？" }, ui.Messages);
             }
             Assert.Equal(path, offered);
             Assert.Equal("山田建設", ManifestPatternFile.Read(path).TrnMftHeader.GeneratorName);
             Assert.Equal("山田建設", reopened);
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            // Private fields of a base class (Mono's FileDialog) are found on that class.
-            Type type = owner.GetType();
-            while (type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance) == null)
-            {
-                type = type.BaseType;
-            }
-            return (T)type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-        }
-
-        /// <summary>Opens the dialog with the main window's menu item, then closes the main window.</summary>
-        private static void RunFromMainWindow()
-        {
-            using (var main = new AppMainForm())
-            {
-                main.Shown += (sender, e) => main.BeginInvoke(new Action(() =>
-                {
-                    Field<ToolStripMenuItem>(main, "mnuPrintingSlip").PerformClick();
-                    main.Close();
-                }));
-                Application.Run(main);
-            }
-        }
-
-        /// <summary>
-        /// Answers Mono's file dialog (the form of an Open/SaveFileDialog) with a path, as a user
-        /// typing it and clicking Open/Save. Returns the path the dialog offered first.
-        /// </summary>
-        private static string AnswerFileDialog(Form form, string path)
-        {
-            FileDialog dialog = Field<FileDialog>(form, "owner");
-            string offered = Path.Combine(dialog.InitialDirectory, Field<ComboBox>(dialog, "fileNameComboBox").Text);
-            Field<ComboBox>(dialog, "fileNameComboBox").Text = path;
-            Field<Button>(dialog, "openSaveButton").PerformClick();
-            return offered;
         }
 
         private static string[] PdfFiles()

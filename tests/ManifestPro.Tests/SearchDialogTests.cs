@@ -1,8 +1,9 @@
 using System;
-using System.Linq;
 using Ixvilix.Construction.ManifestPro.MfrCommon;
 using Ixvilix.Construction.Windows.Controls;
 using Xunit;
+using static ManifestPro.Tests.TestData;
+using static ManifestPro.Tests.UiDriver;
 
 namespace ManifestPro.Tests
 {
@@ -14,25 +15,12 @@ namespace ManifestPro.Tests
             TestEnvironment.UseNewDatabase();
         }
 
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
-        }
-
         [Fact]
         public void CompanySearchListsTheMatchesInItsLayoutAndReturnsTheChosenOne()
         {
-            using (var db = new AppDataContext())
-            {
-                foreach (var pair in new[] { Tuple.Create(3, "丸山建設"), Tuple.Create(1, "青木建設"), Tuple.Create(2, "佐藤商店") })
-                {
-                    MstCompany company = QueryMstCompany.New(pair.Item1);
-                    company.CompanyName = pair.Item2;
-                    company.Visible = 1;
-                    db.InsertOnSubmit(company);
-                }
-                db.SubmitChanges();
-            }
+            InsertCompany(3, "丸山建設");
+            InsertCompany(1, "青木建設");
+            InsertCompany(2, "佐藤商店");
 
             string[] shown = null;
             using (var ui = new UiDriver())
@@ -40,9 +28,9 @@ namespace ManifestPro.Tests
                 ui.On<SearchCompanyDialog>(dlg =>
                 {
                     var sheet = Field<SfcSheet>(dlg, "sheMasterList");
-                    shown = Enumerable.Range(0, sheet.MRows.Count).Select(row => (string)sheet.Cells[row, "CompanyName"].Value).ToArray();
+                    shown = Column(sheet, "CompanyName");
                     sheet.ActiveMRowIndex = 1;
-                    Field<SfcButton>(dlg, "btnOK").PerformClick();
+                    Click(dlg, "btnOK");
                 });
                 MstCompany result = QueryMstCompany.ShowSearchDialog("建設");
                 Assert.Equal(3, result.CompanyID);
@@ -54,17 +42,14 @@ namespace ManifestPro.Tests
         [Fact]
         public void GenerationSiteSearchListsHeadersByAddressAndName()
         {
-            using (var db = new AppDataContext())
+            for (int id = 1; id <= 2; id++)
             {
-                for (int id = 1; id <= 2; id++)
+                InsertManifest(id, header =>
                 {
-                    TrnMftHeader header = QueryTrnMftHeader.New(id);
                     header.IssueDate = new DateTime(2026, 4, id);
                     header.GenerationSiteAddress = "東京都千代田区" + id;
                     header.GenerationSiteName = id == 1 ? "本社ビル新築工事" : "倉庫解体工事";
-                    db.InsertOnSubmit(header);
-                }
-                db.SubmitChanges();
+                });
             }
 
             string[] shown = null;
@@ -73,8 +58,8 @@ namespace ManifestPro.Tests
                 ui.On<SearchGenerationSiteDialog>(dlg =>
                 {
                     var sheet = Field<SfcSheet>(dlg, "sheDataList");
-                    shown = Enumerable.Range(0, sheet.MRows.Count).Select(row => (string)sheet.Cells[row, "GenerationSiteName"].Value).ToArray();
-                    Field<SfcButton>(dlg, "btnOK").PerformClick();
+                    shown = Column(sheet, "GenerationSiteName");
+                    Click(dlg, "btnOK");
                 });
                 ViwMftHeader result = QueryViwMftHeader.ShowSearchGenerationSiteDialog("千代田", "工事");
                 Assert.Equal(2, result.HeaderID);

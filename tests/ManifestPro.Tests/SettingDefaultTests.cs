@@ -7,6 +7,8 @@ using Ixvilix.Construction.ManifestPro.MfrCommon;
 using Ixvilix.Construction.ManifestPro.MfrUnit1000;
 using Ixvilix.Construction.Windows.Controls;
 using Xunit;
+using static ManifestPro.Tests.TestData;
+using static ManifestPro.Tests.UiDriver;
 
 namespace ManifestPro.Tests
 {
@@ -19,37 +21,18 @@ namespace ManifestPro.Tests
         public SettingDefaultTests()
         {
             TestEnvironment.UseNewDatabase();
-            AppSettings.ProFile.Database.BackupMode = DatabaseBackupMode.NonBackup;
-        }
-
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
-        }
-
-        private static void Click(Form form, string button)
-        {
-            Field<SfcButton>(form, button).PerformClick();
         }
 
         /// <summary>
-        /// Runs the main window, opens マニフェスト(&amp;M) → 画面の規定値設定 from its menu and closes
-        /// the window when the dialog is closed; the steps for the dialog are queued after that.
-        /// Returns the message boxes shown.
+        /// Queues the steps for the dialog, opens マニフェスト(&amp;M) → 画面の規定値設定 from the main
+        /// window's menu and closes the window when the dialog is closed. Returns the message boxes shown.
         /// </summary>
         private static List<string> RunFromMenu(Action<UiDriver> dialogSteps, out int pending)
         {
             using (var ui = new UiDriver())
-            using (var main = new AppMainForm())
             {
-                ui.On<AppMainForm>(form =>
-                {
-                    var menu = (ToolStripMenuItem)form.MainMenuStrip.Items.Cast<ToolStripItem>().Single(item => item.Text == "マニフェスト(&M)");
-                    menu.DropDownItems.Cast<ToolStripItem>().Single(item => item.Text == "画面の規定値設定").PerformClick();
-                    form.Close();
-                });
                 dialogSteps(ui);
-                Application.Run(main);
+                FromMenu("マニフェスト(&M)", "画面の規定値設定");
                 pending = ui.Pending;
                 return ui.Messages;
             }
@@ -70,21 +53,6 @@ namespace ManifestPro.Tests
                 TrnMftHeader header = QueryTrnMftHeader.Single(0, db);
                 TrnMftSlip slip = QueryTrnMftSlip.First(0, db);
                 check(header, slip, QueryTrnMftDetail.ToList(0, slip.SlipID, db));
-            }
-        }
-
-        private static void InsertCompany(int id, string name)
-        {
-            using (var db = new AppDataContext())
-            {
-                MstCompany company = QueryMstCompany.New(id);
-                company.CompanyName = name;
-                company.ZipCode = "100-000" + id;
-                company.Address1 = "東京都千代田区" + id;
-                company.TelNo = "03-0000-000" + id;
-                company.Visible = 1;
-                db.InsertOnSubmit(company);
-                db.SubmitChanges();
             }
         }
 
@@ -169,18 +137,22 @@ namespace ManifestPro.Tests
         [Fact]
         public void CompanyAndSiteLookupsFillTheSectionsThatOkSaves()
         {
-            InsertCompany(1, "佐藤運輸");
-            InsertCompany(2, "鈴木処分場");
-            using (var db = new AppDataContext())
+            foreach (int id in new[] { 1, 2 })
             {
-                TrnMftHeader header = QueryTrnMftHeader.New(1);
+                InsertCompany(id, id == 1 ? "佐藤運輸" : "鈴木処分場", null, company =>
+                {
+                    company.ZipCode = "100-000" + id;
+                    company.Address1 = "東京都千代田区" + id;
+                    company.TelNo = "03-0000-000" + id;
+                });
+            }
+            InsertManifest(1, header =>
+            {
                 header.IssueDate = new DateTime(2026, 4, 1);
                 header.GenerationSiteZipCode = "105-0011";
                 header.GenerationSiteAddress = "東京都港区芝公園";
                 header.GenerationSiteName = "本社ビル新築工事";
-                db.InsertOnSubmit(header);
-                db.SubmitChanges();
-            }
+            });
 
             RunFromMenu(ui => ui
                 .On<SettingDefaultDialog>(dlg =>
@@ -252,6 +224,49 @@ namespace ManifestPro.Tests
 
             Assert.Equal(new[] { SaveQuestion }, messages);
             ReadDefaults((header, slip, details) => Assert.Equal("保存するメモ", header.FreeMemo));
+        }
+
+        [Fact]
+        public void ANewManifestGroupMadeAfterwardsStartsFromTheSavedDefaults()
+        {
+            RunFromMenu(ui => ui.On<SettingDefaultDialog>(dlg =>
+            {
+                Field<SfcTextBox>(dlg, "txtIssueStuffName").Value = "山田 太郎";
+                var sheet = Field<SfcSheet>(dlg, "sheDetail");
+                sheet.Cells[0, "IsChecked03"].Value = 1;
+                sheet.Cells[0, "Quantity03"].Value = 2.5m;
+                Click(dlg, "btnOK");
+            }));
+
+            var shown = new List<object>();
+            using (var ui = new UiDriver())
+            {
+                ui.On<EntryManifestDialog>(dlg =>
+                {
+                    var sheet = Field<SfcSheet>(dlg, "sheDetail");
+                    shown.Add(Field<SfcTextBox>(dlg, "txtIssueStuffName").Value);
+                    shown.Add(sheet.Cells[0, "IsChecked03"].Value);
+                    shown.Add(sheet.Cells[0, "Quantity03"].Value);
+                    shown.Add(sheet.Cells[0, "SlipQuantity"].Value);
+                    Field<SfcDateBox>(dlg, "dteIssueDate").Value = new DateTime(2026, 4, 1);
+                    Field<SfcTextBox>(dlg, "txtIssueNoSN").Value = "1234567890";
+                    Click(dlg, "btnSave");
+                });
+                ManifestEntryTests.OnFrame(frame => Click(frame, "btnDataNew"));
+                Assert.Equal(0, ui.Pending);
+            }
+
+            Assert.Equal(new object[] { "山田 太郎", 1, 2.5m, 2.5m }, shown);
+            TrnMftHeader header = Assert.Single(Headers());
+            Assert.Equal("山田 太郎", header.IssueStuffName);
+            Assert.Equal(new DateTime(2026, 4, 1), header.IssueDate);
+            TrnMftSlip slip = Assert.Single(Slips(header.HeaderID));
+            Assert.Equal(12345678903L, slip.IssueNo);
+            Assert.Equal(2.5m, slip.SlipQuantity);
+            var details = QueryTrnMftDetail.ToList(header.HeaderID, slip.SlipID);
+            Assert.Equal(24, details.Count);
+            Assert.Equal(new[] { 3 }, details.Where(d => d.IsChecked == 1).Select(d => d.WasteID));
+            Assert.Equal(2.5m, details.Single(d => d.WasteID == 3).Quantity);
         }
     }
 }

@@ -5,6 +5,7 @@ using Ixvilix.Construction.ManifestPro;
 using Ixvilix.Construction.ManifestPro.MfrCommon;
 using Ixvilix.Construction.Windows.Controls;
 using Xunit;
+using static ManifestPro.Tests.UiDriver;
 
 namespace ManifestPro.Tests
 {
@@ -14,11 +15,6 @@ namespace ManifestPro.Tests
         public SystemDialogTests()
         {
             TestEnvironment.UseNewDatabase();
-        }
-
-        private static T Field<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
         }
 
         [Fact]
@@ -48,7 +44,7 @@ namespace ManifestPro.Tests
                     Field<SfcTextBox>(form, "txtPrintCompanyName").Value = "テスト建設";
                     Field<SfcTextBox>(form, "txtFactoryName").Value = "第二工場";
                     Field<SfcTextBox>(form, "txtSettingName_00").Value = "設定パターンＡ";
-                    Field<SfcButton>(form, "btnOK").PerformClick();
+                    Click(form, "btnOK");
                 });
                 Assert.Equal(DialogResult.OK, dlg.ShowDialog());
             }
@@ -69,8 +65,8 @@ namespace ManifestPro.Tests
                 ui.On<SettingOptionDialog>(form =>
                 {
                     Field<SfcComboBox>(form, "cboPrinterName_00").Value = "NoSuchPrinter";
-                    Field<SfcButton>(form, "btnOK").PerformClick();
-                }).Answer("OK").On<SettingOptionDialog>(form => Field<SfcButton>(form, "btnCancel").PerformClick());
+                    Click(form, "btnOK");
+                }).Answer("OK").On<SettingOptionDialog>(form => Click(form, "btnCancel"));
                 dlg.ShowDialog();
                 Assert.Contains("プリンタ名が正しく設定されていません。", ui.Messages);
             }

@@ -53,6 +53,7 @@ namespace ManifestPro.Tests
         /// <summary>
         /// Loads default settings pointing at a new stand-in instance and creates the database
         /// there with the program's own CreateDatabase, then loads SysSettings and picks factory 1.
+        /// Closing the main window makes no backup (a test sets BackupMode where it wants one).
         /// </summary>
         public static void UseNewDatabase()
         {
@@ -67,6 +68,7 @@ namespace ManifestPro.Tests
             DBManagerDialog.CreateDatabase();
             AppSettings.LoadSysSettings();
             database.TargetFactoryID = 1;
+            database.BackupMode = DatabaseBackupMode.NonBackup;
         }
     }
 }

@@ -2,13 +2,17 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
+using Ixvilix.Construction.ManifestPro;
+using Ixvilix.Construction.Windows.Controls;
 
 namespace ManifestPro.Tests
 {
     /// <summary>
     /// Answers the message boxes and dialogs that a flow opens, as a user would: a WinForms timer
     /// on the test's thread finds the open form and clicks a button. Records each message shown.
+    /// Its static helpers reach the program's private controls and open screens from the main window.
     /// </summary>
     public sealed class UiDriver : IDisposable
     {
@@ -42,10 +46,52 @@ namespace ManifestPro.Tests
         /// <summary>Acts on the next form of type T that is open (e.g. to fill it and click OK).</summary>
         public UiDriver On<T>(Action<T> act) where T : Form
         {
+            return Enqueue(form => form is T, form => act((T)form));
+        }
+
+        /// <summary>
+        /// Answers the next Save/OpenFileDialog with a path, as a user typing it and clicking Save/Open.
+        /// Mono runs it as a CommonDialog+DialogForm whose "owner" is the FileDialog. offered gets the
+        /// folder and the file name the dialog offered first.
+        /// </summary>
+        public UiDriver SaveAs(string path, Action<string, string> offered = null)
+        {
+            return Enqueue(form => form.GetType().Name == "DialogForm", form =>
+            {
+                var dialog = Field<FileDialog>(form, "owner");
+                var fileName = Field<ComboBox>(dialog, "fileNameComboBox");
+                offered?.Invoke(dialog.InitialDirectory, fileName.Text);
+                fileName.Text = path;
+                Field<Button>(dialog, "openSaveButton").PerformClick();
+            });
+        }
+
+        public UiDriver OpenFile(string path)
+        {
+            return SaveAs(path);
+        }
+
+        /// <summary>The first exception a step threw: its form is closed so that the run ends, and Dispose throws it.</summary>
+        public Exception Error { get; private set; }
+
+        private UiDriver Enqueue(Func<Form, bool> match, Action<Form> act)
+        {
             _steps.Enqueue(form =>
             {
-                if (!(form is T) || IsMessageBox(form)) return false;
-                form.BeginInvoke(new Action(() => act((T)form)));
+                if (!match(form) || IsMessageBox(form)) return false;
+                form.BeginInvoke(new Action(() =>
+                {
+                    try
+                    {
+                        act(form);
+                    }
+                    catch (Exception ex)
+                    {
+                        // It would be lost in the message loop and the run would wait for ever.
+                        Error = Error ?? ex;
+                        form.Close();
+                    }
+                }));
                 return true;
             });
             return this;
@@ -82,10 +128,55 @@ namespace ManifestPro.Tests
             return form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
+        /// <summary>A private field, declared in the object's class or one of its base classes.</summary>
+        public static T Field<T>(object owner, string name)
+        {
+            for (Type type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (field != null) return (T)field.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        public static void Click(object owner, string button)
+        {
+            Field<SfcButton>(owner, button).PerformClick();
+        }
+
+        /// <summary>A column of a sheet's rows, as text.</summary>
+        public static string[] Column(SfcSheet sheet, string key)
+        {
+            return Enumerable.Range(0, sheet.MRows.Count).Select(row => Convert.ToString(sheet.Cells[row, key].Value)).ToArray();
+        }
+
+        /// <summary>
+        /// Shows the main window and clicks the item of its menu with these titles, as a user would:
+        /// a dialog it opens is met by the queued steps; act runs on the frame it docks. Then closes the window.
+        /// </summary>
+        public static void FromMenu<TFrame>(string menu, string item, Action<TFrame> act) where TFrame : Control
+        {
+            using (var main = new AppMainForm())
+            {
+                main.Show();
+                Application.DoEvents();
+                var items = ((ToolStripMenuItem)main.MainMenuStrip.Items.Cast<ToolStripItem>().Single(x => x.Text == menu)).DropDownItems;
+                items.Cast<ToolStripItem>().Single(x => x.Text == item).PerformClick();
+                act?.Invoke(Field<Panel>(main, "pnlFrame").Controls.OfType<TFrame>().Single());
+                main.Close();
+            }
+        }
+
+        public static void FromMenu(string menu, string item)
+        {
+            FromMenu<Control>(menu, item, null);
+        }
+
         public void Dispose()
         {
             _timer.Stop();
             _timer.Dispose();
+            if (Error != null) ExceptionDispatchInfo.Capture(Error).Throw();
         }
     }
 }
