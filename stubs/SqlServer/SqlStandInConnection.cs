@@ -2,8 +2,10 @@
 // (Data Source, Initial Catalog, Integrated Security, ...) and opens the SQLite file that the
 // stand-in instance keeps for that database. It reports a SQL Server 2008 R2 version, as LINQ to
 // SQL decides its SQL dialect from ServerVersion.
-// Given an OLE DB connection string (Provider=…;Data Source=<file>, see AccessStandInFactory) it
-// opens that file as the SQLite database instead.
+// It also stands in for the Access database engine behind an OLE DB connection (the providers
+// Microsoft.ACE.OLEDB.12.0 and Microsoft.Jet.OLEDB.4.0, which can't run here): given an OLE DB
+// connection string (Provider=…;Data Source=<file>) it opens that file as the SQLite database
+// instead. App.config registers the same factory under a second invariant name for that use.
 using System;
 using System.Data;
 using System.Data.Common;
@@ -188,7 +190,7 @@ namespace SqlServerStandIn
 
         protected override DbProviderFactory DbProviderFactory
         {
-            get { return this._provider != null ? (DbProviderFactory)AccessStandInFactory.Instance : SqlStandInFactory.Instance; }
+            get { return SqlStandInFactory.Instance; }
         }
 
         protected override void Dispose(bool disposing)
