@@ -89,16 +89,7 @@ namespace Ixvilix.Construction.Windows.Controls
                 return;
             }
             _value = value;
-            if (SfcForm.IsLoading(this))
-            {
-                return;
-            }
-            SfcForm.MarkModified(this);
-            EventHandler handler = this.ValueModified;
-            if (handler != null)
-            {
-                handler(this, EventArgs.Empty);
-            }
+            SfcForm.OnValueModified(this, this.ValueModified, true);
         }
     }
 }

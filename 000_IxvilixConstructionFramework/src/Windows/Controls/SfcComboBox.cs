@@ -277,18 +277,9 @@ namespace Ixvilix.Construction.Windows.Controls
                 return;
             }
             _value = value;
-            if (_initializing || SfcForm.IsLoading(this))
+            if (!_initializing)
             {
-                return;
-            }
-            if (this.SetFormModified)
-            {
-                SfcForm.MarkModified(this);
-            }
-            EventHandler handler = this.ValueModified;
-            if (handler != null)
-            {
-                handler(this, EventArgs.Empty);
+                SfcForm.OnValueModified(this, this.ValueModified, this.SetFormModified);
             }
         }
 

@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 
 namespace Ixvilix.Construction.Windows.Controls
@@ -105,20 +106,25 @@ namespace Ixvilix.Construction.Windows.Controls
             return this.SelectNextControl(this.ActiveControl, (keyData & Keys.Shift) == 0, true, true, true);
         }
 
-        /// <summary>Whether the form that holds the control is running its Load handlers: a value change then raises no ValueModified.</summary>
-        internal static bool IsLoading(Control control)
+        /// <summary>
+        /// After a real change of a control's value: marks the form that holds the control as
+        /// modified (when setFormModified) and raises the control's ValueModified, unless the form
+        /// is running its Load handlers.
+        /// </summary>
+        internal static void OnValueModified(Control control, EventHandler handler, bool setFormModified)
         {
             SfcForm form = control.FindForm() as SfcForm;
-            return form != null && form._loading;
-        }
-
-        /// <summary>Marks the form that holds the control as modified.</summary>
-        internal static void MarkModified(Control control)
-        {
-            SfcForm form = control.FindForm() as SfcForm;
-            if (form != null)
+            if (form != null && form._loading)
+            {
+                return;
+            }
+            if (form != null && setFormModified)
             {
                 form.ControlsModified = true;
+            }
+            if (handler != null)
+            {
+                handler(control, EventArgs.Empty);
             }
         }
     }

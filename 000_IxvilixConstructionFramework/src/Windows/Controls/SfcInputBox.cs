@@ -121,17 +121,9 @@ namespace Ixvilix.Construction.Windows.Controls
             if (changed)
             {
                 this.OnValueChanged();
-                if (!_initializing && !SfcForm.IsLoading(this))
+                if (!_initializing)
                 {
-                    if (this.SetFormModified)
-                    {
-                        SfcForm.MarkModified(this);
-                    }
-                    EventHandler handler = this.ValueModified;
-                    if (handler != null)
-                    {
-                        handler(this, EventArgs.Empty);
-                    }
+                    SfcForm.OnValueModified(this, this.ValueModified, this.SetFormModified);
                 }
             }
         }

@@ -729,14 +729,9 @@ namespace Ixvilix.Construction.Windows.Controls
             {
                 _grid.RefreshEdit();
             }
-            if (!_initializing && !SfcForm.IsLoading(this))
+            if (!_initializing)
             {
-                SfcForm.MarkModified(this);
-                EventHandler handler = this.ValueModified;
-                if (handler != null)
-                {
-                    handler(this, EventArgs.Empty);
-                }
+                SfcForm.OnValueModified(this, this.ValueModified, true);
             }
         }
 
