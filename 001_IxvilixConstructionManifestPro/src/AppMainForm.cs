@@ -25,7 +25,7 @@ namespace Ixvilix.Construction.ManifestPro
             this.InitializeComponent();
         }
 
-        #region フレームの切替
+        #region フレームとダイアログの表示
 
         /// <summary>
         /// フレームを表示します。現在のフレームが閉じられない場合は表示しません。
@@ -59,6 +59,17 @@ namespace Ixvilix.Construction.ManifestPro
                 this._currentFrame = null;
             }
             return true;
+        }
+
+        /// <summary>
+        /// ダイアログをこのウィンドウを親として表示し、閉じた後に破棄します。
+        /// </summary>
+        private void OpenDialog(Form dialog)
+        {
+            using (dialog)
+            {
+                dialog.ShowDialog(this);
+            }
         }
 
         #endregion
@@ -211,10 +222,7 @@ namespace Ixvilix.Construction.ManifestPro
                         DBManagerDialog.BackupDatabaseAuto();
                         break;
                     case DatabaseBackupMode.QueryBackup:
-                        using (var dlg = new DBManagerDialog(DBManageMode.Backup))
-                        {
-                            dlg.ShowDialog(this);
-                        }
+                        this.OpenDialog(new DBManagerDialog(DBManageMode.Backup));
                         break;
                 }
             }
@@ -222,19 +230,13 @@ namespace Ixvilix.Construction.ManifestPro
 
         private void mnuSettingOption_Click(object sender, EventArgs e)
         {
-            using (var dlg = new SettingOptionDialog())
-            {
-                dlg.ShowDialog(this);
-            }
+            this.OpenDialog(new SettingOptionDialog());
             this.RefreshTitle();
         }
 
         private void mnuBackup_Click(object sender, EventArgs e)
         {
-            using (var dlg = new DBManagerDialog(DBManageMode.Backup))
-            {
-                dlg.ShowDialog(this);
-            }
+            this.OpenDialog(new DBManagerDialog(DBManageMode.Backup));
         }
 
         private void mnuRestore_Click(object sender, EventArgs e)
@@ -243,10 +245,7 @@ namespace Ixvilix.Construction.ManifestPro
             {
                 return;
             }
-            using (var dlg = new DBManagerDialog(DBManageMode.Restore))
-            {
-                dlg.ShowDialog(this);
-            }
+            this.OpenDialog(new DBManagerDialog(DBManageMode.Restore));
             this.PrepareDatabase();
         }
 
@@ -276,18 +275,12 @@ namespace Ixvilix.Construction.ManifestPro
 
         private void mnuPrintingSlip_Click(object sender, EventArgs e)
         {
-            using (var dlg = new MfrUnit1000.PrintingSlipDialog())
-            {
-                dlg.ShowDialog(this);
-            }
+            this.OpenDialog(new MfrUnit1000.PrintingSlipDialog());
         }
 
         private void mnuSettingDefault_Click(object sender, EventArgs e)
         {
-            using (var dlg = new MfrUnit1000.SettingDefaultDialog())
-            {
-                dlg.ShowDialog(this);
-            }
+            this.OpenDialog(new MfrUnit1000.SettingDefaultDialog());
         }
 
         #endregion
@@ -296,50 +289,32 @@ namespace Ixvilix.Construction.ManifestPro
 
         private void mnuOutputExcel2011_Click(object sender, EventArgs e)
         {
-            using (var dlg = new MfrUnit2000.OutputExcel2011Dialog())
-            {
-                dlg.ShowDialog(this);
-            }
+            this.OpenDialog(new MfrUnit2000.OutputExcel2011Dialog());
         }
 
         private void mnuOutputExcel2012_Click(object sender, EventArgs e)
         {
-            using (var dlg = new MfrUnit2000.OutputExcel2012Dialog())
-            {
-                dlg.ShowDialog(this);
-            }
+            this.OpenDialog(new MfrUnit2000.OutputExcel2012Dialog());
         }
 
         private void mnuOutputExcel2022_Click(object sender, EventArgs e)
         {
-            using (var dlg = new MfrUnit2000.OutputExcel2022Dialog())
-            {
-                dlg.ShowDialog(this);
-            }
+            this.OpenDialog(new MfrUnit2000.OutputExcel2022Dialog());
         }
 
         private void mnuOutputExcel2031_Click(object sender, EventArgs e)
         {
-            using (var dlg = new MfrUnit2000.OutputExcel2031Dialog())
-            {
-                dlg.ShowDialog(this);
-            }
+            this.OpenDialog(new MfrUnit2000.OutputExcel2031Dialog());
         }
 
         private void mnuOutputExcel2032_Click(object sender, EventArgs e)
         {
-            using (var dlg = new MfrUnit2000.OutputExcel2032Dialog())
-            {
-                dlg.ShowDialog(this);
-            }
+            this.OpenDialog(new MfrUnit2000.OutputExcel2032Dialog());
         }
 
         private void mnuOutputCsv2081_Click(object sender, EventArgs e)
         {
-            using (var dlg = new MfrUnit2000.OutputCsv2081Dialog())
-            {
-                dlg.ShowDialog(this);
-            }
+            this.OpenDialog(new MfrUnit2000.OutputCsv2081Dialog());
         }
 
         #endregion
