@@ -257,7 +257,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
                     break;
 
 
-                // Update loads the slip given by _targetSlipID. The other modes pass null, which
+                // SlipEdit loads the slip given by _targetSlipID. The other modes pass null, which
                 // loads the last slip of the header instead.
                 case DataHandleMode.SlipEdit:
                     targetHeader = this.LoadHeader((int)_targetHeaderID, dataContext);
@@ -344,7 +344,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
 
                     break;
 
-                // Update writes only the slip and its detail rows. Header fields are not saved in
+                // SlipEdit writes only the slip and its detail rows. Header fields are not saved in
                 // this mode.
                 case DataHandleMode.SlipEdit:
                     targetSlip = QueryTrnMftSlip.Single((int)_targetHeaderID, (int)_targetSlipID, dataContext);
@@ -362,7 +362,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
 
                     break;
 
-                // View saves the header alone, so slip and detail edits are not stored in this
+                // Edit saves the header alone, so slip and detail edits are not stored in this
                 // mode.
                 case DataHandleMode.Edit:
                     targetHeader = QueryTrnMftHeader.Single(_targetHeaderID, dataContext);

@@ -90,7 +90,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
                         // reloads it. A save triggered by answering Yes to the unsaved-changes
                         // prompt leaves btn as btnCancel, so the dialog closes after that save.
                         if (_dataHandleMode == DataHandleMode.New ||
-                            _dataHandleMode == DataHandleMode.SlipEdit ||
+                            _dataHandleMode == DataHandleMode.SlipAdd ||
                             _dataHandleMode == DataHandleMode.Copy ||
                             _dataHandleMode == DataHandleMode.SlipEdit ||
                             _dataHandleMode == DataHandleMode.SlipDelete)
@@ -285,9 +285,9 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
         {
             if (sender == this.dteIssueDate)
             {
-                // The date sync applies only in Insert and Update. In other modes, dates already
+                // The date sync applies only in New and SlipAdd. In other modes, dates already
                 // stored are not overwritten by a change to the issue date.
-                if (_dataHandleMode == DataHandleMode.New || _dataHandleMode == DataHandleMode.SlipEdit)
+                if (_dataHandleMode == DataHandleMode.New || _dataHandleMode == DataHandleMode.SlipAdd)
                 {
                     // 交付日を、運搬・処分日にシンクロさせる。
                     this.dteCarrier1Date.Value = this.dteIssueDate.Value;
@@ -296,7 +296,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
             }
             else if (sender == this.dteDisposalDate)
             {
-                if (_dataHandleMode == DataHandleMode.New || _dataHandleMode == DataHandleMode.SlipEdit)
+                if (_dataHandleMode == DataHandleMode.New || _dataHandleMode == DataHandleMode.SlipAdd)
                 {
                     // 自社処分場日を、最終処分場日にシンクロさせる。
                     this.dteFinalDisposalDate.Value = this.dteDisposalDate.Value;

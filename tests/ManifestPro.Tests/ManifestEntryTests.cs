@@ -64,7 +64,7 @@ namespace ManifestPro.Tests
                 QueryTrnMftHeader.Single(0, db).GeneratorName = "既定建設";
                 db.SubmitChanges();
             }
-            string prefilled = null;
+            string prefilled = null, modeAfterSave = null, keptSN = null;
             using (var ui = new UiDriver())
             {
                 ui.On<EntryManifestDialog>(dlg =>
@@ -74,21 +74,32 @@ namespace ManifestPro.Tests
                     Field<SfcTextBox>(dlg, "txtIssueNoSN").Value = "1234567890";
                     EnterQuantity(dlg, "03", 2.5m);
                     Click(dlg, "btnSave");
+                    // The dialog stays open in 伝票追加 with the saved group's last slip.
+                    modeAfterSave = Field<SfcLabel>(dlg, "lblHandleMode").Text;
+                    keptSN = Field<SfcTextBox>(dlg, "txtIssueNoSN").Value;
+                    Field<SfcTextBox>(dlg, "txtIssueNoSN").Value = "1234567891";
+                    EnterQuantity(dlg, "05", 1m);
+                    Click(dlg, "btnSave");
+                    Click(dlg, "btnCancel");
                 });
                 OnFrame(frame =>
                 {
                     Click(frame, "btnDataNew");
                     Assert.Equal(1, Sheet(frame, "sheDataList").MRows.Count);
-                    Assert.Equal(1m, Field<SfcNumberBox>(frame, "numTotalSlipCount").Value);
+                    Assert.Equal(2m, Field<SfcNumberBox>(frame, "numTotalSlipCount").Value);
                 });
                 Assert.Equal(0, ui.Pending);
+                Assert.Empty(ui.Messages);
             }
             Assert.Equal("既定建設", prefilled);
+            Assert.Equal("【 伝票追加 】", modeAfterSave);
+            Assert.Equal("1234567890", keptSN);
             TrnMftHeader header = Assert.Single(Headers());
             Assert.Equal("既定建設", header.GeneratorName);
-            TrnMftSlip slip = Assert.Single(Slips(header.HeaderID));
-            Assert.Equal(12345678903L, slip.IssueNo);
-            Assert.Equal(2.5m, slip.SlipQuantity);
+            TrnMftSlip[] slips = Slips(header.HeaderID);
+            Assert.Equal(new long?[] { 12345678903L, 12345678914L }, slips.Select(item => item.IssueNo).ToArray());
+            Assert.Equal(new decimal?[] { 2.5m, 1m }, slips.Select(item => item.SlipQuantity).ToArray());
+            TrnMftSlip slip = slips[0];
             var details = QueryTrnMftDetail.ToList(header.HeaderID, slip.SlipID);
             Assert.Equal(24, details.Count);
             Assert.Equal(2.5m, details.Single(item => item.IsChecked == 1).Quantity);
@@ -158,6 +169,7 @@ namespace ManifestPro.Tests
                         Field<SfcDateBox>(dlg, "dteIssueDate").Value = new DateTime(2026, 4, 2);
                         Field<SfcTextBox>(dlg, "txtIssueNoSN").Value = "2000000001";
                         Click(dlg, "btnSave");
+                        Click(dlg, "btnCancel");
                     });
                     Click(frame, "btnOpenPatternFile");
                 });
@@ -186,6 +198,7 @@ namespace ManifestPro.Tests
                     Field<SfcTextBox>(dlg, "txtIssueNoSN").Value = "1000000002";
                     EnterQuantity(dlg, "01", 1.5m);
                     Click(dlg, "btnSave");
+                    Click(dlg, "btnCancel");
                 });
                 OnFrame(frame =>
                 {
@@ -260,6 +273,7 @@ namespace ManifestPro.Tests
                     Field<SfcTextBox>(dlg, "txtIssueNoSN").Value = "1000000002";
                     EnterQuantity(dlg, "02", 4m);
                     Click(dlg, "btnSave");
+                    Click(dlg, "btnCancel");
                 });
                 OnFrame(frame =>
                 {
@@ -292,6 +306,7 @@ namespace ManifestPro.Tests
                     chosenSN = Field<SfcTextBox>(dlg, "txtIssueNoSN").Value;
                     EnterQuantity(dlg, "01", 7m);
                     Click(dlg, "btnSave");
+                    Click(dlg, "btnCancel");
                 });
                 OnFrame(frame => Click(frame, "btnDataSlipAdd"));
                 Assert.Equal(0, ui.Pending);
@@ -308,22 +323,25 @@ namespace ManifestPro.Tests
             AddGroup(1, new DateTime(2026, 5, 10), "佐藤建設", "東京都港区", 1000000001, 1000000002);
             using (var ui = new UiDriver())
             {
-                Action<int> chooseSlip = row => ui.On<EntryManifestDialog>(dlg => Click(dlg, "btnSlipSelect")).On<SelectSlipDialog>(dlg =>
+                Action<int> deleteSlip = row => ui.On<EntryManifestDialog>(dlg => Click(dlg, "btnSlipSelect")).On<SelectSlipDialog>(dlg =>
                 {
                     Sheet(dlg, "sheDataList").ActiveMRowIndex = row;
                     Click(dlg, "btnOK");
-                });
-                chooseSlip(1);
-                ui.On<EntryManifestDialog>(dlg => Click(dlg, "btnDelete")).Answer("OK");
-                chooseSlip(0);
-                ui.On<EntryManifestDialog>(dlg => Click(dlg, "btnDelete")).Answer("OK").On<EntryManifestDialog>(dlg => Click(dlg, "btnCancel"));
+                }).On<EntryManifestDialog>(dlg =>
+                {
+                    Click(dlg, "btnDelete");
+                    Click(dlg, "btnCancel");
+                }).Answer("OK");
+                deleteSlip(1);
+                deleteSlip(0);
                 OnFrame(frame =>
                 {
                     Click(frame, "btnDataSlipAdd");
                     Click(frame, "btnDataSlipAdd");
                 });
                 Assert.Equal(0, ui.Pending);
-                Assert.Equal(new[] { "この伝票を削除します。よろしいですか？", "この伝票は削除できません。グループ削除を行ってください。" }, ui.Messages);
+                // After the delete the dialog shows the group's last slip in 伝票追加: its number is taken.
+                Assert.Equal(new[] { "この伝票を削除します。よろしいですか？", "交付番号が重複しています。登録済みの交付番号は設定できません。", "この伝票は削除できません。グループ削除を行ってください。" }, ui.Messages);
             }
             Assert.Equal(1000000001L, Assert.Single(Slips(1)).IssueNoSN);
         }

@@ -106,7 +106,8 @@ namespace ManifestPro.Tests
             {
                 Messages.Add((string)MessageBoxField(form, "msgbox_text"));
             }
-            if (_steps.Count > 0 && forms.Any(form => _steps.Peek()(form)))
+            // A user acts on the form in front (the last shown): not on a dialog under a message box.
+            if (_steps.Count > 0 && forms.Take(1).Any(form => _steps.Peek()(form)))
             {
                 _steps.Dequeue();
                 return;
