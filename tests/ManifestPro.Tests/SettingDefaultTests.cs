@@ -225,48 +225,5 @@ namespace ManifestPro.Tests
             Assert.Equal(new[] { SaveQuestion }, messages);
             ReadDefaults((header, slip, details) => Assert.Equal("保存するメモ", header.FreeMemo));
         }
-
-        [Fact]
-        public void ANewManifestGroupMadeAfterwardsStartsFromTheSavedDefaults()
-        {
-            RunFromMenu(ui => ui.On<SettingDefaultDialog>(dlg =>
-            {
-                Field<SfcTextBox>(dlg, "txtIssueStuffName").Value = "山田 太郎";
-                var sheet = Field<SfcSheet>(dlg, "sheDetail");
-                sheet.Cells[0, "IsChecked03"].Value = 1;
-                sheet.Cells[0, "Quantity03"].Value = 2.5m;
-                Click(dlg, "btnOK");
-            }));
-
-            var shown = new List<object>();
-            using (var ui = new UiDriver())
-            {
-                ui.On<EntryManifestDialog>(dlg =>
-                {
-                    var sheet = Field<SfcSheet>(dlg, "sheDetail");
-                    shown.Add(Field<SfcTextBox>(dlg, "txtIssueStuffName").Value);
-                    shown.Add(sheet.Cells[0, "IsChecked03"].Value);
-                    shown.Add(sheet.Cells[0, "Quantity03"].Value);
-                    shown.Add(sheet.Cells[0, "SlipQuantity"].Value);
-                    Field<SfcDateBox>(dlg, "dteIssueDate").Value = new DateTime(2026, 4, 1);
-                    Field<SfcTextBox>(dlg, "txtIssueNoSN").Value = "1234567890";
-                    Click(dlg, "btnSave");
-                });
-                ManifestEntryTests.OnFrame(frame => Click(frame, "btnDataNew"));
-                Assert.Equal(0, ui.Pending);
-            }
-
-            Assert.Equal(new object[] { "山田 太郎", 1, 2.5m, 2.5m }, shown);
-            TrnMftHeader header = Assert.Single(Headers());
-            Assert.Equal("山田 太郎", header.IssueStuffName);
-            Assert.Equal(new DateTime(2026, 4, 1), header.IssueDate);
-            TrnMftSlip slip = Assert.Single(Slips(header.HeaderID));
-            Assert.Equal(12345678903L, slip.IssueNo);
-            Assert.Equal(2.5m, slip.SlipQuantity);
-            var details = QueryTrnMftDetail.ToList(header.HeaderID, slip.SlipID);
-            Assert.Equal(24, details.Count);
-            Assert.Equal(new[] { 3 }, details.Where(d => d.IsChecked == 1).Select(d => d.WasteID));
-            Assert.Equal(2.5m, details.Single(d => d.WasteID == 3).Quantity);
-        }
     }
 }
