@@ -424,6 +424,8 @@ namespace Ixvilix.Construction.ManifestPro
                 // SaveScreen still writes them back, so without Ctrl the database and OLE DB
                 // settings are saved with the values that were loaded.
                 this.sfcTabControl.TabPages.Remove(this.tabPageOleDb);
+                // Mono selects the next page without showing it.
+                this.sfcTabControl.SelectedTab.Show();
                 this.sfcTabControl.Select();
             }
 

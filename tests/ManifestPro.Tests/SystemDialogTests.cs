@@ -41,6 +41,17 @@ namespace ManifestPro.Tests
             {
                 ui.On<SettingOptionDialog>(form =>
                 {
+                    // The page in front on opening shows its controls.
+                    var tabs = Field<SfcTabControl>(form, "sfcTabControl");
+                    Assert.Equal("tabPageClientSettings", tabs.SelectedTab.Name);
+                    Assert.True(tabs.SelectedTab.Controls.Cast<Control>().All(control => control.Visible));
+                    // 会社情報: each prefecture's name stands in sight beside its check.
+                    tabs.SelectedTab = Field<TabPage>(form, "tabPageCompanyInfo");
+                    Application.DoEvents();
+                    var sheet = Field<SfcSheet>(form, "shePrefecture");
+                    var grid = Field<DataGridView>(sheet, "_grid");
+                    Assert.All(grid.Columns.Cast<DataGridViewColumn>(), column => Assert.Equal(column.Width, grid.GetColumnDisplayRectangle(column.Index, false).Width));
+                    Assert.Equal(AppSettings.GetSysPrefectureList().Select(item => item.PrefectureName), Column(sheet, "PrefectureName"));
                     Field<SfcTextBox>(form, "txtPrintCompanyName").Value = "テスト建設";
                     Field<SfcTextBox>(form, "txtFactoryName").Value = "第二工場";
                     Field<SfcTextBox>(form, "txtSettingName_00").Value = "設定パターンＡ";
