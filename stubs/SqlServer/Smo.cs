@@ -103,7 +103,7 @@ namespace Microsoft.SqlServer.Management.Common
             }
         }
 
-        private static readonly Regex GoLine = new Regex(@"^\s*GO(?:\s+(?<count>\d+))?\s*(?:--.*)?$",
+        private static readonly Regex GoLine = new Regex(@"^\s*GO\s*(?:--.*)?$",
             RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
 
         internal static List<string> SplitBatches(string script)
@@ -113,15 +113,10 @@ namespace Microsoft.SqlServer.Management.Common
             foreach (string rawLine in (script ?? string.Empty).Replace("\r\n", "\n").Split('\n'))
             {
                 string line = rawLine.TrimEnd('\r');
-                var match = GoLine.Match(line);
-                if (match.Success)
+                if (GoLine.IsMatch(line))
                 {
-                    int count = match.Groups["count"].Success ? int.Parse(match.Groups["count"].Value) : 1;
                     string batch = current.ToString();
-                    if (batch.Trim().Length > 0)
-                    {
-                        for (int i = 0; i < count; i++) batches.Add(batch);
-                    }
+                    if (batch.Trim().Length > 0) batches.Add(batch);
                     current.Clear();
                 }
                 else
@@ -141,11 +136,6 @@ namespace Microsoft.SqlServer.Management.Smo
 
     public sealed class Server
     {
-        public Server()
-            : this("(local)")
-        {
-        }
-
         public Server(string name)
         {
             this.Name = name;

@@ -19,13 +19,6 @@ namespace SqlServerStandIn
             this.SourceVersion = DataRowVersion.Current;
         }
 
-        public SqlStandInParameter(string parameterName, object value)
-            : this()
-        {
-            this.ParameterName = parameterName;
-            this.Value = value;
-        }
-
         public override DbType DbType
         {
             get
@@ -113,13 +106,6 @@ namespace SqlServerStandIn
         public override bool IsSynchronized { get { return false; } }
 
         internal IEnumerable<SqlStandInParameter> Items { get { return this._items; } }
-
-        public SqlStandInParameter AddWithValue(string parameterName, object value)
-        {
-            var parameter = new SqlStandInParameter(parameterName, value);
-            this._items.Add(parameter);
-            return parameter;
-        }
 
         public override int Add(object value)
         {

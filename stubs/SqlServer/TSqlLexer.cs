@@ -2,7 +2,6 @@
 // parentheses, so that the stand-in can find statements and rewrite them for SQLite.
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Text;
 
 namespace SqlServerStandIn
@@ -289,35 +288,6 @@ namespace SqlServerStandIn
             }
             if (current.Count > 0 || parts.Count > 0) parts.Add(current);
             return parts;
-        }
-
-        public static List<Node> JoinCommas(List<List<Node>> parts)
-        {
-            var result = new List<Node>();
-            for (int i = 0; i < parts.Count; i++)
-            {
-                if (i > 0) result.Add(Node.Symbol(","));
-                result.AddRange(parts[i]);
-            }
-            return result;
-        }
-
-        /// <summary>Strips the schema (and database) parts of a multi-part object name given as text.</summary>
-        public static string ObjectNameFromText(string text)
-        {
-            if (text == null) return null;
-            var tokens = Tokenize(text);
-            string last = null;
-            foreach (var t in tokens)
-            {
-                if (t.IsIdentifier) last = t.Text;
-            }
-            return last;
-        }
-
-        public static string Invariant(object value)
-        {
-            return Convert.ToString(value, CultureInfo.InvariantCulture);
         }
     }
 }
