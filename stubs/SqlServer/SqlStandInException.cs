@@ -1,5 +1,4 @@
-// Stands in for System.Data.SqlClient.SqlException: the error SQL Server reports, with its
-// error number where the stand-in knows the matching one.
+// Stands in for System.Data.SqlClient.SqlException: the error SQL Server reports.
 using System;
 using System.Data.Common;
 
@@ -8,24 +7,14 @@ namespace SqlServerStandIn
     [Serializable]
     public class SqlStandInException : DbException
     {
-        public SqlStandInException(int number, string message)
+        public SqlStandInException(string message)
             : base(message)
         {
-            this.Number = number;
         }
 
-        public SqlStandInException(int number, string message, Exception inner)
+        public SqlStandInException(string message, Exception inner)
             : base(message, inner)
         {
-            this.Number = number;
-        }
-
-        /// <summary>The SQL Server error number (0 when the error came from SQLite itself).</summary>
-        public int Number { get; private set; }
-
-        public override int ErrorCode
-        {
-            get { return this.Number; }
         }
     }
 }

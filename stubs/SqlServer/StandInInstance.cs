@@ -24,11 +24,7 @@ namespace SqlServerStandIn
 
     internal sealed class StandInInstance
     {
-        /// <summary>
-        /// appSettings key: the base folder; each instance is a subfolder of it. An environment
-        /// variable of the same name is read when the setting is absent (appSettings cannot be
-        /// changed at run time under Mono).
-        /// </summary>
+        /// <summary>appSettings key: the base folder; each instance is a subfolder of it.</summary>
         public const string DataFolderSetting = "SqlServerStandIn.DataFolder";
 
         public const string MasterName = "master";
@@ -58,7 +54,6 @@ namespace SqlServerStandIn
             get
             {
                 string folder = ConfigurationManager.AppSettings[DataFolderSetting];
-                if (string.IsNullOrEmpty(folder)) folder = Environment.GetEnvironmentVariable(DataFolderSetting);
                 if (string.IsNullOrEmpty(folder))
                 {
                     folder = Path.Combine(
@@ -257,10 +252,10 @@ namespace SqlServerStandIn
             {
                 if (onLogin)
                 {
-                    throw new SqlStandInException(4060,
+                    throw new SqlStandInException(
                         "Cannot open database \"" + name + "\" requested by the login. The login failed.");
                 }
-                throw new SqlStandInException(911,
+                throw new SqlStandInException(
                     "Database '" + name + "' does not exist. Make sure that the name is entered correctly.");
             }
             canonicalName = entry.Name;
@@ -278,7 +273,7 @@ namespace SqlServerStandIn
             {
                 if (string.Equals(name, MasterName, StringComparison.OrdinalIgnoreCase) || this.FindDatabase(name) != null)
                 {
-                    throw new SqlStandInException(1801, "Database '" + name + "' already exists. Choose a different database name.");
+                    throw new SqlStandInException("Database '" + name + "' already exists. Choose a different database name.");
                 }
                 fileName = Path.GetFullPath(string.IsNullOrEmpty(fileName) ? this.DefaultFile(name, ".mdf") : fileName);
                 logFileName = string.IsNullOrEmpty(logFileName) ? this.DefaultFile(name + "_log", ".ldf") : Path.GetFullPath(logFileName);
@@ -310,7 +305,7 @@ namespace SqlServerStandIn
                 if (string.Equals(Path.GetFullPath(entry.FileName), fileName, StringComparison.Ordinal) &&
                     !string.Equals(entry.Name, forDatabase, StringComparison.OrdinalIgnoreCase))
                 {
-                    throw new SqlStandInException(1834,
+                    throw new SqlStandInException(
                         "The file '" + fileName + "' cannot be overwritten. It is being used by database '" + entry.Name + "'.");
                 }
             }
@@ -320,14 +315,10 @@ namespace SqlServerStandIn
         {
             lock (CatalogLock)
             {
-                if (string.Equals(name, MasterName, StringComparison.OrdinalIgnoreCase))
-                {
-                    throw new SqlStandInException(3708, "Cannot drop the database 'master' because it is a system database.");
-                }
                 var entry = this.FindDatabase(name);
                 if (entry == null)
                 {
-                    throw new SqlStandInException(3701,
+                    throw new SqlStandInException(
                         "Cannot drop the database '" + name + "', because it does not exist or you do not have permission.");
                 }
                 DeleteDatabaseFile(entry.FileName);
@@ -340,18 +331,16 @@ namespace SqlServerStandIn
 
         public void BackupDatabase(string name, string backupPath)
         {
-            var entry = string.Equals(name, MasterName, StringComparison.OrdinalIgnoreCase)
-                ? new DatabaseEntry { Name = MasterName, FileName = this.MasterFile, LogicalName = "master", LogicalLogName = "mastlog" }
-                : this.FindDatabase(name);
+            var entry = this.FindDatabase(name);
             if (entry == null)
             {
-                throw new SqlStandInException(911, "Database '" + name + "' does not exist. Make sure that the name is entered correctly.");
+                throw new SqlStandInException("Database '" + name + "' does not exist. Make sure that the name is entered correctly.");
             }
             backupPath = Path.GetFullPath(backupPath);
             string directory = Path.GetDirectoryName(backupPath);
             if (!Directory.Exists(directory))
             {
-                throw new SqlStandInException(3201,
+                throw new SqlStandInException(
                     "Cannot open backup device '" + backupPath + "'. Operating system error 3(The system cannot find the path specified.).");
             }
 
@@ -390,14 +379,10 @@ namespace SqlServerStandIn
 
         public void RestoreDatabase(string name, string backupPath, IList<KeyValuePair<string, string>> moves, bool replace)
         {
-            if (string.Equals(name, MasterName, StringComparison.OrdinalIgnoreCase))
-            {
-                throw new SqlStandInException(3108, "To restore the master database, the server must be running in single-user mode.");
-            }
             backupPath = Path.GetFullPath(backupPath);
             if (!File.Exists(backupPath))
             {
-                throw new SqlStandInException(3201,
+                throw new SqlStandInException(
                     "Cannot open backup device '" + backupPath + "'. Operating system error 2(The system cannot find the file specified.).");
             }
 
@@ -416,7 +401,7 @@ namespace SqlServerStandIn
                 else if (string.Equals(move.Key, logicalLogName, StringComparison.OrdinalIgnoreCase)) logTarget = move.Value;
                 else
                 {
-                    throw new SqlStandInException(3234,
+                    throw new SqlStandInException(
                         "Logical file '" + move.Key + "' is not part of database '" + name +
                         "'. Use RESTORE FILELISTONLY to list the logical file names.");
                 }
@@ -429,13 +414,13 @@ namespace SqlServerStandIn
                 var existing = this.FindDatabase(name);
                 if (existing != null && !replace && !string.Equals(backupDatabase, existing.Name, StringComparison.OrdinalIgnoreCase))
                 {
-                    throw new SqlStandInException(3154,
+                    throw new SqlStandInException(
                         "The backup set holds a backup of a database other than the existing '" + existing.Name + "' database.");
                 }
                 this.CheckFileFree(dataTarget, name);
                 if (existing == null && !replace && File.Exists(dataTarget))
                 {
-                    throw new SqlStandInException(3142,
+                    throw new SqlStandInException(
                         "File \"" + logicalName + "\" cannot be restored over the existing \"" + dataTarget +
                         "\". Reissue the RESTORE statement using WITH REPLACE to overwrite pre-existing files.");
                 }
@@ -511,7 +496,7 @@ namespace SqlServerStandIn
                 dataOffset = read;
                 if (lines.Count == 0 || lines[0] != BackupMagic)
                 {
-                    throw new SqlStandInException(3241,
+                    throw new SqlStandInException(
                         "The media family on device '" + path + "' is incorrectly formed. SQL Server cannot process this media family.");
                 }
                 for (int i = 1; i < lines.Count; i++)
@@ -523,7 +508,7 @@ namespace SqlServerStandIn
                 {
                     if (!header.ContainsKey(key))
                     {
-                        throw new SqlStandInException(3241,
+                        throw new SqlStandInException(
                             "The media family on device '" + path + "' is incorrectly formed. SQL Server cannot process this media family.");
                     }
                 }

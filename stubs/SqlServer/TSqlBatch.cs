@@ -55,7 +55,7 @@ namespace SqlServerStandIn
                 if (i >= nodes.Count) break;
                 if (nodes[i].Is("END") || nodes[i].Is("ELSE"))
                 {
-                    throw new SqlStandInException(156, "Incorrect syntax near the keyword '" + nodes[i].Text + "'.");
+                    throw new SqlStandInException("Incorrect syntax near the keyword '" + nodes[i].Text + "'.");
                 }
                 list.Add(ParseStatement(nodes, ref i));
             }
@@ -70,13 +70,13 @@ namespace SqlServerStandIn
         private static Statement ParseStatement(List<Node> nodes, ref int i)
         {
             SkipSemicolons(nodes, ref i);
-            if (i >= nodes.Count) throw new SqlStandInException(102, "Incorrect syntax near the end of the batch.");
+            if (i >= nodes.Count) throw new SqlStandInException("Incorrect syntax near the end of the batch.");
             var first = nodes[i];
             if (first.Is("IF"))
             {
                 i++;
                 var condition = Collect(nodes, ref i, "IF");
-                if (condition.Count == 0) throw new SqlStandInException(156, "Incorrect syntax near the keyword 'IF'.");
+                if (condition.Count == 0) throw new SqlStandInException("Incorrect syntax near the keyword 'IF'.");
                 var statement = new IfStatement { Condition = condition, Then = ParseStatement(nodes, ref i) };
                 int save = i;
                 SkipSemicolons(nodes, ref i);
@@ -98,7 +98,7 @@ namespace SqlServerStandIn
                 while (true)
                 {
                     SkipSemicolons(nodes, ref i);
-                    if (i >= nodes.Count) throw new SqlStandInException(102, "Incorrect syntax: BEGIN without END.");
+                    if (i >= nodes.Count) throw new SqlStandInException("Incorrect syntax: BEGIN without END.");
                     if (nodes[i].Is("END"))
                     {
                         i++;
@@ -297,7 +297,7 @@ namespace SqlServerStandIn
 
         private static SqlStandInException NotProvided(string what)
         {
-            return new SqlStandInException(102, "'" + what + "' is not provided by the SQL Server stand-in.");
+            return new SqlStandInException("'" + what + "' is not provided by the SQL Server stand-in.");
         }
 
         private static IEnumerable<Node> Flatten(List<Node> nodes)
@@ -402,7 +402,6 @@ namespace SqlServerStandIn
             var context = this.NewContext();
             var rewritten = TSqlRewriter.Rewrite(nodes, context);
             string sql = TSql.Emit(rewritten);
-            Trace.Write(nodes, sql);
 
             var command = this._connection.Inner.CreateCommand();
             command.CommandText = sql;
@@ -425,7 +424,7 @@ namespace SqlServerStandIn
                 else
                 {
                     command.Dispose();
-                    throw new SqlStandInException(137, "Must declare the scalar variable \"" + node.Text + "\".");
+                    throw new SqlStandInException("Must declare the scalar variable \"" + node.Text + "\".");
                 }
                 command.Parameters.Add(ToSqliteParameter(node.Text, value));
             }
@@ -437,7 +436,7 @@ namespace SqlServerStandIn
             catch (SqliteException e)
             {
                 command.Dispose();
-                throw new SqlStandInException(0, e.Message.Replace("\r", "").Replace("\n", " ").Trim() + " [SQL: " + sql + "]", e);
+                throw new SqlStandInException(e.Message.Replace("\r", "").Replace("\n", " ").Trim() + " [SQL: " + sql + "]", e);
             }
         }
 
@@ -455,11 +454,11 @@ namespace SqlServerStandIn
 
         private string NameAt(List<Node> nodes, int index)
         {
-            if (index >= nodes.Count) throw new SqlStandInException(102, "Incorrect syntax near the end of the statement.");
+            if (index >= nodes.Count) throw new SqlStandInException("Incorrect syntax near the end of the statement.");
             var node = nodes[index];
             if (node.IsIdentifier) return node.Text;
             if (node.IsKind(TokenKind.Variable) || node.IsKind(TokenKind.String)) return this.StringValue(node);
-            throw new SqlStandInException(102, "Incorrect syntax near '" + node + "'.");
+            throw new SqlStandInException("Incorrect syntax near '" + node + "'.");
         }
 
         private string StringValue(Node node)
@@ -472,10 +471,10 @@ namespace SqlServerStandIn
                 {
                     return Convert.ToString(parameter.Value, CultureInfo.InvariantCulture);
                 }
-                throw new SqlStandInException(137, "Must declare the scalar variable \"" + node.Text + "\".");
+                throw new SqlStandInException("Must declare the scalar variable \"" + node.Text + "\".");
             }
             if (node.IsIdentifier) return node.Text;
-            throw new SqlStandInException(102, "Incorrect syntax near '" + node + "'.");
+            throw new SqlStandInException("Incorrect syntax near '" + node + "'.");
         }
 
         private void CreateDatabase(List<Node> nodes)
@@ -516,7 +515,7 @@ namespace SqlServerStandIn
                 string name = this.NameAt(nodes, i);
                 if (string.Equals(name, this._connection.Database, StringComparison.OrdinalIgnoreCase))
                 {
-                    throw new SqlStandInException(3702, "Cannot drop database \"" + name + "\" because it is currently in use.");
+                    throw new SqlStandInException("Cannot drop database \"" + name + "\" because it is currently in use.");
                 }
                 this._connection.Instance.DropDatabase(name);
             }
@@ -528,7 +527,7 @@ namespace SqlServerStandIn
             int at = nodes.FindIndex(n => n.Is(keyword));
             if (at < 0 || Word(nodes, at + 1) != "DISK" || at + 3 >= nodes.Count || !nodes[at + 2].IsSymbol("="))
             {
-                throw new SqlStandInException(102, "Incorrect syntax: the SQL Server stand-in takes " + keyword + " DISK = 'path'.");
+                throw new SqlStandInException("Incorrect syntax: the SQL Server stand-in takes " + keyword + " DISK = 'path'.");
             }
             return this.StringValue(nodes[at + 3]);
         }
@@ -557,7 +556,7 @@ namespace SqlServerStandIn
                     if (option.Count == 0) continue;
                     if (option[0].Is("MOVE"))
                     {
-                        if (option.Count != 4 || !option[2].Is("TO")) throw new SqlStandInException(102, "Incorrect syntax near 'MOVE'.");
+                        if (option.Count != 4 || !option[2].Is("TO")) throw new SqlStandInException("Incorrect syntax near 'MOVE'.");
                         moves.Add(new KeyValuePair<string, string>(this.StringValue(option[1]), this.StringValue(option[3])));
                     }
                     else if (option[0].Is("REPLACE"))
@@ -573,7 +572,7 @@ namespace SqlServerStandIn
             }
             if (string.Equals(name, this._connection.Database, StringComparison.OrdinalIgnoreCase))
             {
-                throw new SqlStandInException(3101, "Exclusive access could not be obtained because the database is in use.");
+                throw new SqlStandInException("Exclusive access could not be obtained because the database is in use.");
             }
             this._connection.Instance.RestoreDatabase(name, path, moves, replace);
         }
@@ -602,20 +601,6 @@ namespace SqlServerStandIn
         {
             if (this.Reader != null) this.Reader.Dispose();
             this.Command.Dispose();
-        }
-    }
-
-    /// <summary>Writes each statement and its SQLite form to standard error when
-    /// the environment variable SQLSERVERSTANDIN_TRACE is set (nothing by default).</summary>
-    internal static class Trace
-    {
-        private static readonly bool Enabled = !string.IsNullOrEmpty(Environment.GetEnvironmentVariable("SQLSERVERSTANDIN_TRACE"));
-
-        public static void Write(List<Node> original, string sqlite)
-        {
-            if (!Enabled) return;
-            Console.Error.WriteLine("[SqlServerStandIn] " + TSql.Emit(original));
-            Console.Error.WriteLine("[SqlServerStandIn]   => " + sqlite);
         }
     }
 }

@@ -186,7 +186,7 @@ namespace SqlServerStandIn
             {
                 if (i >= sql.Length)
                 {
-                    throw new SqlStandInException(105, "Unclosed quotation mark after the character string '" + sql.Substring(start) + "'.");
+                    throw new SqlStandInException("Unclosed quotation mark after the character string '" + sql.Substring(start) + "'.");
                 }
                 char c = sql[i];
                 if (c == close)
@@ -223,7 +223,7 @@ namespace SqlServerStandIn
                 }
                 else if (t.IsSymbol(")"))
                 {
-                    if (!inGroup) throw new SqlStandInException(102, "Incorrect syntax near ')'.");
+                    if (!inGroup) throw new SqlStandInException("Incorrect syntax near ')'.");
                     pos++;
                     return items;
                 }
@@ -233,7 +233,7 @@ namespace SqlServerStandIn
                     pos++;
                 }
             }
-            if (inGroup) throw new SqlStandInException(102, "Incorrect syntax: missing ')'.");
+            if (inGroup) throw new SqlStandInException("Incorrect syntax: missing ')'.");
             return items;
         }
 

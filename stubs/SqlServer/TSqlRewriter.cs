@@ -449,7 +449,7 @@ namespace SqlServerStandIn
 
         private static SqlStandInException Syntax(string near)
         {
-            return new SqlStandInException(102, "Incorrect syntax near '" + near + "'.");
+            return new SqlStandInException("Incorrect syntax near '" + near + "'.");
         }
 
         private static Node Now()
@@ -571,7 +571,7 @@ namespace SqlServerStandIn
                 case "millisecond": case "ms":
                     return Nodes(AsInteger(Call("substr", Nodes(Strftime("%f", value)), Nodes(Node.Number("4")))));
             }
-            throw new SqlStandInException(155, "'" + part + "' is not a recognized datepart option. (not provided by the SQL Server stand-in)");
+            throw new SqlStandInException("'" + part + "' is not a recognized datepart option. (not provided by the SQL Server stand-in)");
         }
 
         private static List<Node> DateAdd(string part, List<Node> number, List<Node> value)
@@ -599,7 +599,7 @@ namespace SqlServerStandIn
                     amount = Nodes(Node.Group(Clone(number)), Node.Symbol("/"), Node.Number("1000.0"));
                     break;
                 default:
-                    throw new SqlStandInException(155, "'" + part + "' is not a recognized dateadd option. (not provided by the SQL Server stand-in)");
+                    throw new SqlStandInException("'" + part + "' is not a recognized dateadd option. (not provided by the SQL Server stand-in)");
             }
             var modifier = Nodes(Node.Group(amount), Node.Symbol("||"), Node.Str(unit));
             return Nodes(Call("strftime", Nodes(Node.Str(DateTimeFormat)), value, modifier));
@@ -636,7 +636,7 @@ namespace SqlServerStandIn
                 case "millisecond": case "ms":
                     return Nodes(JulianDifference(DateTimeFormat, start, end, "86400000"));
             }
-            throw new SqlStandInException(155, "'" + part + "' is not a recognized datediff option. (not provided by the SQL Server stand-in)");
+            throw new SqlStandInException("'" + part + "' is not a recognized datediff option. (not provided by the SQL Server stand-in)");
         }
 
         private static Node JulianDifference(string truncate, List<Node> start, List<Node> end, string factor)
