@@ -62,15 +62,7 @@ namespace Ixvilix.Construction.Systems.Utility
         {
             get
             {
-                // CodeBase is where the file was loaded from; Location is the shadow copy when
-                // the domain shadow-copies its assemblies (e.g. a test runner).
-                string filePath = this._assembly.Location;
-                Uri codeBase;
-                if (Uri.TryCreate(this._assembly.EscapedCodeBase, UriKind.Absolute, out codeBase) && codeBase.IsFile)
-                {
-                    filePath = codeBase.LocalPath;
-                }
-                return Path.GetDirectoryName(filePath);
+                return Path.GetDirectoryName(this._assembly.Location);
             }
         }
 
