@@ -153,7 +153,7 @@ namespace ManifestPro.Tests
                       .On<EntryCompanyDialog>(dlg => Click(dlg, "btnCancel"))
                       .On<EntryCompanyDialog>(dlg =>
                       {
-                          Field<SfcNumberBox>(dlg, "numCompanyID").Value = 1;
+                          Enter(Field<SfcNumberBox>(dlg, "numCompanyID"), 1);
                           Click(dlg, "btnOK");
                       }).Answer("OK")
                       .On<EntryCompanyDialog>(dlg => Click(dlg, "btnCancel")).Answer("No");
@@ -177,7 +177,7 @@ namespace ManifestPro.Tests
                     ui.On<EntryCompanyDialog>(dlg => Click(dlg, "btnCancel"))
                       .On<EntryCompanyDialog>(dlg =>
                       {
-                          Field<SfcTextBox>(dlg, "txtTelNo").Value = "03-1111-2222";
+                          Enter(Field<SfcTextBox>(dlg, "txtTelNo"), "03-1111-2222");
                           Click(dlg, "btnCancel");
                       }).Answer("Yes");
 

@@ -221,7 +221,7 @@ namespace ManifestPro.Tests
         [Fact]
         public void Report2031ListsTheCarriersManifestsWithTheDateOfItsLeg()
         {
-            RunReport<OutputExcel2031Dialog>("産業廃棄物運搬表", dlg => Field<SfcNumberBox>(dlg, "numCarrierID").Value = 201, "運搬表.xlsx");
+            RunReport<OutputExcel2031Dialog>("産業廃棄物運搬表", dlg => Enter(Field<SfcNumberBox>(dlg, "numCarrierID"), 201), "運搬表.xlsx");
 
             ExcelWorkbook book = Read("運搬表.xlsx");
             Assert.Equal(new[] { "産業廃棄物運搬表", "産業廃棄物運搬表-01_コンクリートがら", "産業廃棄物運搬表-05_廃プラスチック類" }, SheetNames(book));

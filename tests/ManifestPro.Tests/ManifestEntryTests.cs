@@ -51,9 +51,7 @@ namespace ManifestPro.Tests
         /// <summary>Types a quantity into the detail sheet's cell of a waste, as a user would.</summary>
         private static void EnterQuantity(EntryManifestDialog dlg, string wasteID, decimal? quantity)
         {
-            var sheet = Sheet(dlg, "sheDetail");
-            sheet.ActiveCellKey = "Quantity" + wasteID;
-            sheet.Cells[0, "Quantity" + wasteID].Value = quantity;
+            Enter(Sheet(dlg, "sheDetail"), 0, "Quantity" + wasteID, quantity);
         }
 
         [Fact]
@@ -71,13 +69,13 @@ namespace ManifestPro.Tests
                 {
                     prefilled = Field<SfcTextBox>(dlg, "txtGeneratorName").Value;
                     Field<SfcDateBox>(dlg, "dteIssueDate").Value = new DateTime(2026, 4, 1);
-                    Field<SfcTextBox>(dlg, "txtIssueNoSN").Value = "1234567890";
+                    Enter(Field<SfcTextBox>(dlg, "txtIssueNoSN"), "1234567890");
                     EnterQuantity(dlg, "03", 2.5m);
                     Click(dlg, "btnSave");
                     // The dialog stays open in 伝票追加 with the saved group's last slip.
                     modeAfterSave = Field<SfcLabel>(dlg, "lblHandleMode").Text;
                     keptSN = Field<SfcTextBox>(dlg, "txtIssueNoSN").Value;
-                    Field<SfcTextBox>(dlg, "txtIssueNoSN").Value = "1234567891";
+                    Enter(Field<SfcTextBox>(dlg, "txtIssueNoSN"), "1234567891");
                     EnterQuantity(dlg, "05", 1m);
                     Click(dlg, "btnSave");
                     Click(dlg, "btnCancel");
@@ -136,7 +134,7 @@ namespace ManifestPro.Tests
 
                 // SN 123 has the check digit 4: the issue number typed as 1234 is padded to 11 digits.
                 var issueNo = Field<SfcTextBox>(frame, "txtIssueNo");
-                issueNo.Value = "1234";
+                Enter(issueNo, "1234");
                 Assert.Equal("00000001234", issueNo.Value);
                 Click(frame, "btnSearchIssueNo");
                 Assert.Equal(new[] { "大阪府大阪市" }, Column(sheet, "GenerationSiteAddress"));
@@ -167,7 +165,7 @@ namespace ManifestPro.Tests
                     ui.OpenFile(path).On<EntryManifestDialog>(dlg =>
                     {
                         Field<SfcDateBox>(dlg, "dteIssueDate").Value = new DateTime(2026, 4, 2);
-                        Field<SfcTextBox>(dlg, "txtIssueNoSN").Value = "2000000001";
+                        Enter(Field<SfcTextBox>(dlg, "txtIssueNoSN"), "2000000001");
                         Click(dlg, "btnSave");
                         Click(dlg, "btnCancel");
                     });
@@ -195,7 +193,7 @@ namespace ManifestPro.Tests
                 ui.On<EntryManifestDialog>(dlg =>
                 {
                     copiedSN = Field<SfcTextBox>(dlg, "txtIssueNoSN").Value;
-                    Field<SfcTextBox>(dlg, "txtIssueNoSN").Value = "1000000002";
+                    Enter(Field<SfcTextBox>(dlg, "txtIssueNoSN"), "1000000002");
                     EnterQuantity(dlg, "01", 1.5m);
                     Click(dlg, "btnSave");
                     Click(dlg, "btnCancel");
@@ -270,7 +268,7 @@ namespace ManifestPro.Tests
             {
                 ui.On<EntryManifestDialog>(dlg =>
                 {
-                    Field<SfcTextBox>(dlg, "txtIssueNoSN").Value = "1000000002";
+                    Enter(Field<SfcTextBox>(dlg, "txtIssueNoSN"), "1000000002");
                     EnterQuantity(dlg, "02", 4m);
                     Click(dlg, "btnSave");
                     Click(dlg, "btnCancel");
@@ -293,7 +291,7 @@ namespace ManifestPro.Tests
         {
             AddGroup(1, new DateTime(2026, 5, 10), "佐藤建設", "東京都港区", 1000000001, 1000000002);
             string[] listed = null;
-            string chosenSN = null;
+            string chosenSN = null, shownAfterSave = null;
             using (var ui = new UiDriver())
             {
                 ui.On<EntryManifestDialog>(dlg => Click(dlg, "btnSlipSelect")).On<SelectSlipDialog>(dlg =>
@@ -306,11 +304,15 @@ namespace ManifestPro.Tests
                     chosenSN = Field<SfcTextBox>(dlg, "txtIssueNoSN").Value;
                     EnterQuantity(dlg, "01", 7m);
                     Click(dlg, "btnSave");
+                    // The dialog is in 伝票追加 again, with the group's last slip.
+                    shownAfterSave = Field<SfcLabel>(dlg, "lblHandleMode").Text + Field<SfcTextBox>(dlg, "txtIssueNoSN").Value + "-" + Field<SfcNumberBox>(dlg, "numIssueNoCD").Value;
                     Click(dlg, "btnCancel");
                 });
                 OnFrame(frame => Click(frame, "btnDataSlipAdd"));
                 Assert.Equal(0, ui.Pending);
+                Assert.Empty(ui.Messages);
             }
+            Assert.Equal("【 伝票追加 】1000000002-" + 1000000002 % 7, shownAfterSave);
             Assert.Equal(new[] { "1000000001", "1000000002" }, listed);
             Assert.Equal("1000000001", chosenSN);
             Assert.Equal(new decimal?[] { 7m, 2m }, Slips(1).Select(item => item.SlipQuantity).ToArray());
@@ -340,8 +342,7 @@ namespace ManifestPro.Tests
                     Click(frame, "btnDataSlipAdd");
                 });
                 Assert.Equal(0, ui.Pending);
-                // After the delete the dialog shows the group's last slip in 伝票追加: its number is taken.
-                Assert.Equal(new[] { "この伝票を削除します。よろしいですか？", "交付番号が重複しています。登録済みの交付番号は設定できません。", "この伝票は削除できません。グループ削除を行ってください。" }, ui.Messages);
+                Assert.Equal(new[] { "この伝票を削除します。よろしいですか？", "この伝票は削除できません。グループ削除を行ってください。" }, ui.Messages);
             }
             Assert.Equal(1000000001L, Assert.Single(Slips(1)).IssueNoSN);
         }
@@ -358,17 +359,17 @@ namespace ManifestPro.Tests
                     var issueNoSN = Field<SfcTextBox>(dlg, "txtIssueNoSN");
                     var issueDate = Field<SfcDateBox>(dlg, "dteIssueDate");
                     var expirationDate = Field<SfcDateBox>(dlg, "dteExpirationDate");
-                    issueNoSN.Value = "1000000001";
+                    Enter(issueNoSN, "1000000001");
                     clearedSN = issueNoSN.Value;
                     Click(dlg, "btnSave");
-                    issueNoSN.Value = "1000000002";
-                    issueDate.Value = null;
+                    Enter(issueNoSN, "1000000002");
+                    Enter(issueDate, null);
                     Click(dlg, "btnSave");
-                    issueDate.Value = new DateTime(2026, 6, 1);
-                    Field<SfcCheckBox>(dlg, "chkContractExists").Value = 1;
-                    expirationDate.Value = null;
+                    Enter(issueDate, new DateTime(2026, 6, 1));
+                    Enter(Field<SfcCheckBox>(dlg, "chkContractExists"), 1);
+                    Enter(expirationDate, null);
                     Click(dlg, "btnSave");
-                    expirationDate.Value = new DateTime(2027, 3, 31);
+                    Enter(expirationDate, new DateTime(2027, 3, 31));
                     Click(dlg, "btnCancel");
                 }).Answer("OK").Answer("OK").Answer("OK").Answer("OK").Answer("Yes");
                 OnFrame(frame => Click(frame, "btnDataNew"));

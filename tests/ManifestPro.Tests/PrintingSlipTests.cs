@@ -49,13 +49,13 @@ namespace ManifestPro.Tests
                 ui.On<PrintingSlipDialog>(dlg =>
                 {
                     owner = dlg.Owner;
-                    Field<SfcComboBox>(dlg, "cboPrintSetting").Value = 1;
-                    Field<SfcNumberBox>(dlg, "numSheetCopies").Value = 2;
-                    Field<SfcTextBox>(dlg, "txtGeneratorName").Value = "山田建設株式会社";
-                    Field<SfcTextBox>(dlg, "txtCarrier1Name").Value = "丸山運輸";
+                    Enter(Field<SfcComboBox>(dlg, "cboPrintSetting"), 1);
+                    Enter(Field<SfcNumberBox>(dlg, "numSheetCopies"), 2);
+                    Enter(Field<SfcTextBox>(dlg, "txtGeneratorName"), "山田建設株式会社");
+                    Enter(Field<SfcTextBox>(dlg, "txtCarrier1Name"), "丸山運輸");
                     var sheet = Field<SfcSheet>(dlg, "sheDetail");
-                    sheet.Cells[0, "IsChecked05"].Value = 1;
-                    sheet.Cells[0, "Quantity05"].Value = 12.5m;
+                    Enter(sheet, 0, "IsChecked05", 1);
+                    Enter(sheet, 0, "Quantity05", 12.5m);
                     Click(dlg, "btnPrint");
                     Click(dlg, "btnCancel");
                 }).Answer("No");
@@ -119,12 +119,12 @@ namespace ManifestPro.Tests
             {
                 ui.On<PrintingSlipDialog>(dlg =>
                 {
-                    Field<SfcTextBox>(dlg, "txtGeneratorName").Value = "山田建設";
-                    Field<SfcTextBox>(dlg, "txtGenerationSiteName").Value = "本社ビル";
+                    Enter(Field<SfcTextBox>(dlg, "txtGeneratorName"), "山田建設");
+                    Enter(Field<SfcTextBox>(dlg, "txtGenerationSiteName"), "本社ビル");
                     Click(dlg, "btnSave");
                 }).SaveAs(path, (folder, name) => offered = Path.Combine(folder, name)).On<PrintingSlipDialog>(dlg =>
                 {
-                    Field<SfcTextBox>(dlg, "txtGeneratorName").Value = "別の建設";
+                    Enter(Field<SfcTextBox>(dlg, "txtGeneratorName"), "別の建設");
                     Click(dlg, "btnOpen");
                 }).Answer("No").OpenFile(path).On<PrintingSlipDialog>(dlg =>
                 {

@@ -68,11 +68,11 @@ namespace ManifestPro.Tests
                 Field<SfcTextBox>(dlg, "txtIssueStuffName").Value = "山田 太郎";
                 Field<SfcRadioGroup>(dlg, "rdoStateType").Value = 2;
                 Field<SfcTextBox>(dlg, "txtCarrier1TruckNo").Value = "品川100あ1234";
-                Field<SfcCheckBox>(dlg, "chkCarrier2IsBlank").Value = 1;
+                Enter(Field<SfcCheckBox>(dlg, "chkCarrier2IsBlank"), 1);
                 var sheet = Field<SfcSheet>(dlg, "sheDetail");
-                sheet.Cells[0, "IsChecked03"].Value = 1;
-                sheet.Cells[0, "Quantity03"].Value = 2.5m;
-                sheet.Cells[0, "Quantity24"].Value = 1.25m;
+                Enter(sheet, 0, "IsChecked03", 1);
+                Enter(sheet, 0, "Quantity03", 2.5m);
+                Enter(sheet, 0, "Quantity24", 1.25m);
                 slipQuantityShown = sheet.Cells[0, "SlipQuantity"].Value;
                 carrier2Enabled = Field<SfcPanel>(dlg, "pnlCarrier2").Enabled;
                 Click(dlg, "btnOK");
@@ -157,7 +157,7 @@ namespace ManifestPro.Tests
             RunFromMenu(ui => ui
                 .On<SettingDefaultDialog>(dlg =>
                 {
-                    Field<SfcNumberBox>(dlg, "numDisposerID").Value = 2;
+                    Enter(Field<SfcNumberBox>(dlg, "numDisposerID"), 2);
                     Click(dlg, "btnSeachCarrier1");
                 })
                 .On<SearchCompanyDialog>(search =>
@@ -195,7 +195,7 @@ namespace ManifestPro.Tests
             List<string> messages = RunFromMenu(ui => ui
                 .On<SettingDefaultDialog>(dlg =>
                 {
-                    Field<SfcTextBox>(dlg, "txtFreeMemo").Value = "保存しないメモ";
+                    Enter(Field<SfcTextBox>(dlg, "txtFreeMemo"), "保存しないメモ");
                     Click(dlg, "btnCancel");
                 })
                 .Answer("Cancel")
@@ -217,7 +217,7 @@ namespace ManifestPro.Tests
             List<string> messages = RunFromMenu(ui => ui
                 .On<SettingDefaultDialog>(dlg =>
                 {
-                    Field<SfcTextBox>(dlg, "txtFreeMemo").Value = "保存するメモ";
+                    Enter(Field<SfcTextBox>(dlg, "txtFreeMemo"), "保存するメモ");
                     Click(dlg, "btnCancel");
                 })
                 .Answer("Yes"));

@@ -145,6 +145,51 @@ namespace ManifestPro.Tests
             Field<SfcButton>(owner, button).PerformClick();
         }
 
+        /// <summary>
+        /// Enters a value as the user does, so that the control raises ValueModified: types it into a
+        /// text, number or date box and leaves the box; clicks a check box (value 1 checks, 0 clears)
+        /// or the radio button of the value; chooses the list item of the value.
+        /// </summary>
+        public static void Enter(Control control, object value)
+        {
+            Form form = control.FindForm();
+            if (control is SfcCheckBox)
+            {
+                var box = (CheckBox)control.Controls[0];
+                if (box.Checked != (Convert.ToInt32(value) == 1)) OnClick(box);
+                return;
+            }
+            if (control is SfcRadioGroup)
+            {
+                control.Controls.Cast<RadioButton>().Single(button => Equals(((SfcRadioGroup.RadioItem)button.Tag).Value, value)).PerformClick();
+                return;
+            }
+            control.Select();
+            if (control is SfcComboBox)
+            {
+                var combo = (SfcComboBox)control;
+                ((ComboBox)combo).SelectedIndex = ((ComboBox)combo).Items.IndexOf(combo.Items.Single(item => Equals(item.Value, value)));
+            }
+            else
+            {
+                control.Text = value is DateTime ? ((DateTime)value).ToString("yyyy/MM/dd") : Convert.ToString(value);
+            }
+            form.SelectNextControl(control, true, true, true, true);
+        }
+
+        /// <summary>Edits a cell of a sheet as the user does: makes it the active cell and commits the text (or the check) entered.</summary>
+        public static void Enter(SfcSheet sheet, int mrow, string key, object value)
+        {
+            sheet.ActiveMRowIndex = mrow;
+            sheet.ActiveCellKey = key;
+            Field<DataGridView>(sheet, "_grid").CurrentCell.Value = value is int ? (object)((int)value == 1) : Convert.ToString(value);
+        }
+
+        private static void OnClick(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
         /// <summary>A column of a sheet's rows, as text.</summary>
         public static string[] Column(SfcSheet sheet, string key)
         {

@@ -24,10 +24,10 @@ namespace Ixvilix.Construction.Windows.Controls
             _colors = new StateColors(this);
         }
 
-        /// <summary>Raised when the value really changes.</summary>
+        /// <summary>Raised when the user's click really changes the value.</summary>
         public event EventHandler ValueModified;
 
-        /// <summary>1 checked, 0 not checked, null not set.</summary>
+        /// <summary>1 checked, 0 not checked, null not set. Setting it raises no ValueModified.</summary>
         public int? Value
         {
             get { return _value; }
@@ -42,7 +42,7 @@ namespace Ixvilix.Construction.Windows.Controls
                 {
                     _updating = false;
                 }
-                this.Take(value);
+                _value = value;
             }
         }
 

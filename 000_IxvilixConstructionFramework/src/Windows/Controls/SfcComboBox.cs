@@ -11,7 +11,8 @@ namespace Ixvilix.Construction.Windows.Controls
     /// <summary>
     /// A combo box of ComboItem entries. Value is the selected item's Value (its Content when it has
     /// no Value); in an editable box with no item selected, the text typed (null when empty).
-    /// Items whose Visible is false are not listed, but can still be selected by Value.
+    /// Items whose Visible is false are not listed, but can still be selected by Value. ValueModified
+    /// is raised when the user's choice or typing changes the value; a value set by code is silent.
     /// </summary>
     public class SfcComboBox : ComboBox, ISupportInitialize
     {
@@ -20,7 +21,6 @@ namespace Ixvilix.Construction.Windows.Controls
         private ComboItem _selected;
         private object _value;
         private bool _updating;
-        private bool _initializing;
 
         /// <summary>The items of the list.</summary>
         public class ItemCollection : Collection<ComboItem>
@@ -74,7 +74,7 @@ namespace Ixvilix.Construction.Windows.Controls
             this.TrimEndSpace = true;
         }
 
-        /// <summary>Raised when the value really changes.</summary>
+        /// <summary>Raised when the user really changes the value.</summary>
         public event EventHandler ValueModified;
 
         public new ItemCollection Items
@@ -89,7 +89,7 @@ namespace Ixvilix.Construction.Windows.Controls
             set
             {
                 this.SelectItem(value == null ? null : this.Find(value.Value, value.Content));
-                this.CheckModified();
+                _value = this.Value;
             }
         }
 
@@ -125,7 +125,7 @@ namespace Ixvilix.Construction.Windows.Controls
                 {
                     _updating = false;
                 }
-                this.CheckModified();
+                _value = this.Value;
             }
         }
 
@@ -261,10 +261,10 @@ namespace Ixvilix.Construction.Windows.Controls
             {
                 _updating = false;
             }
-            this.CheckModified();
+            _value = this.Value;
         }
 
-        /// <summary>Raises ValueModified when the value differs from the last one seen.</summary>
+        /// <summary>After the user's choice or typing: raises ValueModified when the value differs from the last one seen.</summary>
         private void CheckModified()
         {
             if (_updating)
@@ -277,10 +277,7 @@ namespace Ixvilix.Construction.Windows.Controls
                 return;
             }
             _value = value;
-            if (!_initializing)
-            {
-                SfcForm.OnValueModified(this, this.ValueModified, this.SetFormModified);
-            }
+            SfcForm.OnValueModified(this, this.ValueModified, this.SetFormModified);
         }
 
         protected override void OnSelectedIndexChanged(EventArgs e)
@@ -318,14 +315,13 @@ namespace Ixvilix.Construction.Windows.Controls
             this.CheckModified();
         }
 
+        /// <summary>The designer's set-up needs nothing held back: values set by code are silent.</summary>
         public void BeginInit()
         {
-            _initializing = true;
         }
 
         public void EndInit()
         {
-            _initializing = false;
         }
     }
 }

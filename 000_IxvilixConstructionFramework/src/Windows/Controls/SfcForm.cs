@@ -19,14 +19,13 @@ namespace Ixvilix.Construction.Windows.Controls
         }
 
         private bool _adjustToOwner;
-        private bool _loading;
 
         public SfcForm()
         {
             this.ProcessReturnKey = ProcessReturnKeyItem.NextControl;
         }
 
-        /// <summary>True once the value of an input control on the form changed after its Load (by the user or by code).</summary>
+        /// <summary>True once the user changed the value of an input control on the form.</summary>
         public bool ControlsModified { get; set; }
 
         /// <summary>What the Enter key does; NextControl by default.</summary>
@@ -57,18 +56,7 @@ namespace Ixvilix.Construction.Windows.Controls
             {
                 this.Size = this.Owner.Size;
             }
-            // The values the Load handlers put into the controls are the screen's starting state, not edits.
-            _loading = true;
-            try
-            {
-                base.OnLoad(e);
-            }
-            finally
-            {
-                _loading = false;
-            }
-            // What the Load handlers fill in is the screen's starting point, not a change.
-            this.ControlsModified = false;
+            base.OnLoad(e);
         }
 
         protected override bool ProcessDialogKey(Keys keyData)
@@ -107,17 +95,12 @@ namespace Ixvilix.Construction.Windows.Controls
         }
 
         /// <summary>
-        /// After a real change of a control's value: marks the form that holds the control as
-        /// modified (when setFormModified) and raises the control's ValueModified, unless the form
-        /// is running its Load handlers.
+        /// After the user really changed a control's value: marks the form that holds the control
+        /// as modified (when setFormModified) and raises the control's ValueModified.
         /// </summary>
         internal static void OnValueModified(Control control, EventHandler handler, bool setFormModified)
         {
             SfcForm form = control.FindForm() as SfcForm;
-            if (form != null && form._loading)
-            {
-                return;
-            }
             if (form != null && setFormModified)
             {
                 form.ControlsModified = true;

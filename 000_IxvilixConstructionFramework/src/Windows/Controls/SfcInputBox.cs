@@ -8,8 +8,8 @@ namespace Ixvilix.Construction.Windows.Controls
     /// <summary>
     /// Common part of the text, number and date boxes: a text box that holds a typed value. The
     /// user's typing is taken into the value when the box loses the focus; ValueModified is raised
-    /// when the value really changes, by the user or by code (not while the form runs its Load
-    /// handlers), and the change marks the form as modified unless SetFormModified is false.
+    /// when that really changes the value, and the change marks the form as modified unless
+    /// SetFormModified is false. A value set by code is taken silently.
     /// </summary>
     public abstract class SfcInputBox : TextBox, ISupportInitialize
     {
@@ -17,7 +17,6 @@ namespace Ixvilix.Construction.Windows.Controls
         private object _value;
         private bool _typed;
         private bool _settingText;
-        private bool _initializing;
         private bool _editing;
 
         protected SfcInputBox()
@@ -26,7 +25,7 @@ namespace Ixvilix.Construction.Windows.Controls
             this.SetFormModified = true;
         }
 
-        /// <summary>Raised when the value really changes.</summary>
+        /// <summary>Raised when the user really changes the value.</summary>
         public event EventHandler ValueModified;
 
         public Color DisabledBackColor
@@ -72,7 +71,7 @@ namespace Ixvilix.Construction.Windows.Controls
 
         protected void SetValue(object value)
         {
-            this.Take(this.Normalize(value));
+            this.Take(this.Normalize(value), false);
         }
 
         /// <summary>Turns the user's text into a value (null for no value). False when the text is no valid value.</summary>
@@ -113,7 +112,7 @@ namespace Ixvilix.Construction.Windows.Controls
             _typed = false;
         }
 
-        private void Take(object value)
+        private void Take(object value, bool byUser)
         {
             bool changed = !object.Equals(value, _value);
             _value = value;
@@ -121,7 +120,7 @@ namespace Ixvilix.Construction.Windows.Controls
             if (changed)
             {
                 this.OnValueChanged();
-                if (!_initializing)
+                if (byUser)
                 {
                     SfcForm.OnValueModified(this, this.ValueModified, this.SetFormModified);
                 }
@@ -136,7 +135,7 @@ namespace Ixvilix.Construction.Windows.Controls
                 return;
             }
             object value;
-            this.Take(this.TryParse(this.Text, out value) ? this.Normalize(value) : _value);
+            this.Take(this.TryParse(this.Text, out value) ? this.Normalize(value) : _value, true);
         }
 
         protected override void OnTextChanged(EventArgs e)
@@ -181,14 +180,13 @@ namespace Ixvilix.Construction.Windows.Controls
             }
         }
 
+        /// <summary>The designer's set-up needs nothing held back: values set by code are silent.</summary>
         public void BeginInit()
         {
-            _initializing = true;
         }
 
         public void EndInit()
         {
-            _initializing = false;
         }
     }
 }

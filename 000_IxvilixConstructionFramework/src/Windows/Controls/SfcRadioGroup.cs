@@ -89,7 +89,7 @@ namespace Ixvilix.Construction.Windows.Controls
             _colors = new StateColors(this);
         }
 
-        /// <summary>Raised when the value really changes.</summary>
+        /// <summary>Raised when the user's click really changes the value.</summary>
         public event EventHandler ValueModified;
 
         public RadioItemCollection Items
@@ -104,7 +104,7 @@ namespace Ixvilix.Construction.Windows.Controls
             set { _itemMargin = value; this.CreateButtons(); }
         }
 
-        /// <summary>The Value of the checked item; null when none is checked. A value no item has checks none.</summary>
+        /// <summary>The Value of the checked item; null when none is checked. A value no item has checks none. Setting it raises no ValueModified.</summary>
         public int? Value
         {
             get { return _value; }
@@ -119,7 +119,7 @@ namespace Ixvilix.Construction.Windows.Controls
                         break;
                     }
                 }
-                this.Take(found == null ? (int?)null : found.Value);
+                this.Take(found == null ? (int?)null : found.Value, false);
             }
         }
 
@@ -180,11 +180,11 @@ namespace Ixvilix.Construction.Windows.Controls
             RadioButton button = (RadioButton)sender;
             if (!_updating && button.Checked)
             {
-                this.Take(((RadioItem)button.Tag).Value);
+                this.Take(((RadioItem)button.Tag).Value, true);
             }
         }
 
-        private void Take(int? value)
+        private void Take(int? value, bool byUser)
         {
             _updating = true;
             try
@@ -204,7 +204,10 @@ namespace Ixvilix.Construction.Windows.Controls
                 return;
             }
             _value = value;
-            SfcForm.OnValueModified(this, this.ValueModified, true);
+            if (byUser)
+            {
+                SfcForm.OnValueModified(this, this.ValueModified, true);
+            }
         }
     }
 }

@@ -16,8 +16,8 @@ namespace Ixvilix.Construction.Windows.Controls
     /// given (decimal, int, string …); values the user enters are a string (text), decimal
     /// (number), int 0/1 (check), DateTime (date) or the item value (combo), null when empty.
     /// With a CellValueNeeded handler the sheet is virtual: it asks the handler for every value it
-    /// shows or returns. ValueModified is raised when a cell value really changes, LeaveCell before
-    /// the user moves the active cell.
+    /// shows or returns. ValueModified is raised when the user really changes a cell value (a value
+    /// set by code is silent), LeaveCell before the user moves the active cell.
     /// </summary>
     public class SfcSheet : UserControl, ISupportInitialize
     {
@@ -74,7 +74,7 @@ namespace Ixvilix.Construction.Windows.Controls
             public object Value
             {
                 get { return _sheet.GetValue(this); }
-                set { _sheet.SetValue(this, value); }
+                set { _sheet.SetValue(this, value, false); }
             }
 
             /// <summary>A disabled cell shows grey and can be neither entered nor edited.</summary>
@@ -236,7 +236,7 @@ namespace Ixvilix.Construction.Windows.Controls
         /// <summary>Raised before the user moves the active cell; the handler may cancel or redirect the move.</summary>
         public event MLeaveCellEventHandler LeaveCell;
 
-        /// <summary>Raised when a cell value really changes, by the user or by code (not while the form runs its Load handlers).</summary>
+        /// <summary>Raised when the user really changes a cell value.</summary>
         public event EventHandler ValueModified;
 
         #endregion
@@ -717,7 +717,7 @@ namespace Ixvilix.Construction.Windows.Controls
             return e.Value;
         }
 
-        private void SetValue(Cell cell, object value)
+        private void SetValue(Cell cell, object value, bool byUser)
         {
             if (object.Equals(cell.StoredValue, value))
             {
@@ -729,7 +729,7 @@ namespace Ixvilix.Construction.Windows.Controls
             {
                 _grid.RefreshEdit();
             }
-            if (!_initializing)
+            if (byUser)
             {
                 SfcForm.OnValueModified(this, this.ValueModified, true);
             }
@@ -1043,7 +1043,7 @@ namespace Ixvilix.Construction.Windows.Controls
                     if (this.HasCells && _allowDelete && !_grid.IsCurrentCellInEditMode && this.IsEditable(this.ActiveCell))
                     {
                         Cell cell = this.ActiveCell;
-                        this.SetValue(cell, cell.Template.Kind == TemplateData.CellKind.Check ? (object)(int)CheckStateType.False : null);
+                        this.SetValue(cell, cell.Template.Kind == TemplateData.CellKind.Check ? (object)(int)CheckStateType.False : null, true);
                         return true;
                     }
                     return false;
@@ -1131,7 +1131,7 @@ namespace Ixvilix.Construction.Windows.Controls
             object value;
             if (TryParse(cell.Template, e.Value, out value))
             {
-                this.SetValue(cell, value);
+                this.SetValue(cell, value, true);
             }
             this.InvalidateCell(cell);
         }
