@@ -318,6 +318,9 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
 
           // Shrink the sheet to the list so CellValueNeeded never asks for an index past its end.
           sheDataList.MaxMRows = _dataList.Count;
+
+          // 期限切れの行の背景色
+          SetExpiredColor();
         }
 
         RefreshTotalSlipCount();
