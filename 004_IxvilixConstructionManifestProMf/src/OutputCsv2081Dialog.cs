@@ -461,16 +461,20 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit2000
             this.Owner.Refresh();
             Cursor = Cursors.WaitCursor;
 
-            // ＣＳＶに出力
-            OutputCSV(path, this.dteFromIssueDate.Value, this.dteToIssueDate.Value);
+            try
+            {
+                // ＣＳＶに出力
+                OutputCSV(path, this.dteFromIssueDate.Value, this.dteToIssueDate.Value);
 
-            // The message box appears while the form is still disabled and the wait cursor is
-            // still shown. Both are restored after it is closed.
-            SfcMessageBox.Show("CSVデータの出力が正常に完了しました。", SfcMessageBoxStyle.Ok);
-
-
-            Cursor = Cursors.Default;
-            this.Enabled = true;
+                // The message box appears while the form is still disabled and the wait cursor is
+                // still shown. Both are restored after it is closed.
+                SfcMessageBox.Show("CSVデータの出力が正常に完了しました。", SfcMessageBoxStyle.Ok);
+            }
+            finally
+            {
+                Cursor = Cursors.Default;
+                this.Enabled = true;
+            }
         }
     }
 }
