@@ -110,6 +110,8 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit2000
         {
             var excel = new SfcExcelIO();
             excel.Open(outputFilePath);
+            try
+            {
             // Taken once so that every sheet shows the same output time.
             DateTime now = DateTime.Now;
 
@@ -274,6 +276,12 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit2000
             excel[1].Select();
 
             #endregion
+            }
+            catch
+            {
+                excel.Close(false);
+                throw;
+            }
 
             excel.Close(true);
 
@@ -386,10 +394,15 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit2000
             Owner.Refresh();
             this.Cursor = Cursors.WaitCursor;
 
-            OutputExcel(outputFilePath);
-
-            this.Cursor = Cursors.Default;
-            this.Enabled = true;
+            try
+            {
+                OutputExcel(outputFilePath);
+            }
+            finally
+            {
+                this.Cursor = Cursors.Default;
+                this.Enabled = true;
+            }
 
             // The path is quoted so that a path with spaces reaches Excel as one argument.
             Process.Start(SfcExcelIO.AppName, SfcString.Quoting(outputFilePath));
