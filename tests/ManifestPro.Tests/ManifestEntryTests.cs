@@ -244,14 +244,23 @@ namespace ManifestPro.Tests
         {
             AddGroup(1, new DateTime(2026, 5, 10), "佐藤建設", "東京都港区", 1000000001, 1000000002);
             AddGroup(2, new DateTime(2026, 5, 11), "青木建設", "東京都港区", 1000000003);
+            // The first group's contract expired before its issue date, so its row is coloured as a warning.
+            using (var db = new AppDataContext())
+            {
+                QueryTrnMftHeader.Single(1, db).ExpirationDate = new DateTime(2026, 5, 1);
+                db.SubmitChanges();
+            }
             using (var ui = new UiDriver())
             {
                 ui.On<EntryManifestDialog>(dlg => Click(dlg, "btnDelete")).Answer("OK");
                 OnFrame(frame =>
                 {
-                    Sheet(frame, "sheDataList").ActiveMRowIndex = 0;
+                    var sheet = Sheet(frame, "sheDataList");
+                    Assert.Equal(AppColors.Warning, sheet[0, "ExpirationDate"].BackColor);
+                    sheet.ActiveMRowIndex = 0;
                     Click(frame, "btnDataDelete");
-                    Assert.Equal(new[] { "青木建設" }, Column(Sheet(frame, "sheDataList"), "GeneratorName"));
+                    Assert.Equal(new[] { "青木建設" }, Column(sheet, "GeneratorName"));
+                    Assert.Equal(System.Drawing.SystemColors.Window, sheet[0, "ExpirationDate"].BackColor);
                 });
                 Assert.Equal(new[] { "このグループを丸ごと削除します。よろしいですか？" }, ui.Messages);
             }
