@@ -72,13 +72,13 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit2000
             {
                 DateTime? dtmFrom = this.dteFromDate.Value;
                 DateTime? dtmTo = this.dteToDate.Value;
-                int? idBrokerInputPatt = (this.numGeneratorID.Value.HasValue) ? (int?)this.numGeneratorID.Value : null;
-                string strBrokerInputPatt = this.txtGeneratorName.Value;
+                int? generatorID = (this.numGeneratorID.Value.HasValue) ? (int?)this.numGeneratorID.Value : null;
+                string generatorName = this.txtGeneratorName.Value;
                 // Form_Load sets both checkboxes to 1, so each has a value here.
                 bool existMftContractYes = SfcConvert.ToBoolean(this.chkContractYes.Value.Value);
                 bool existMftContractNo = SfcConvert.ToBoolean(this.chkContractNo.Value.Value);
 
-                if (!QueryViwMftDetail.Exists(dtmFrom, dtmTo, idBrokerInputPatt, strBrokerInputPatt, null, existMftContractYes, existMftContractNo))
+                if (!QueryViwMftDetail.Exists(dtmFrom, dtmTo, generatorID, generatorName, null, existMftContractYes, existMftContractNo))
                 {
                     SfcMessageBox.Show("条件に該当するデータが存在しません。", SfcMessageBoxStyle.ERROR);
                     result = DialogResult.Cancel;
@@ -118,16 +118,16 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit2000
             // 画面情報
             DateTime? dtmFrom = this.dteFromDate.Value;
             DateTime? dtmTo = this.dteToDate.Value;
-            int? idBrokerInputPatt = (this.numGeneratorID.Value.HasValue) ? (int?)this.numGeneratorID.Value : null;
-            string strBrokerInputPatt = this.txtGeneratorName.Value;
+            int? generatorID = (this.numGeneratorID.Value.HasValue) ? (int?)this.numGeneratorID.Value : null;
+            string generatorName = this.txtGeneratorName.Value;
             // These filter values follow the ones read in CheckValidity, so the report covers the
             // rows the existence check found.
             bool existMftContractYes = (this.chkContractYes.Value == 1) ? true : false;
             bool existMftContractNo = (this.chkContractNo.Value == 1) ? true : false;
 
-            var data22 = QueryViwMftDetail.ToReport2012(dtmFrom, dtmTo, idBrokerInputPatt, strBrokerInputPatt, existMftContractYes, existMftContractNo);
+            var data = QueryViwMftDetail.ToReport2012(dtmFrom, dtmTo, generatorID, generatorName, existMftContractYes, existMftContractNo);
             var q =
-                from row in data22
+                from row in data
                 group row by new
                 {
                     GenerationSitePrefectureID = row.GenerationSitePrefectureID,
@@ -138,7 +138,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit2000
                 select g;
 
             var q2 =
-                from row in data22
+                from row in data
                 group row by new
                 {
                     GenerationSitePrefectureID = row.GenerationSitePrefectureID,
