@@ -173,7 +173,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
                     // record with header ID 0, and their values fill the form as defaults.
                     if (_patternFilePath == null)
                     {
-                        targetHeader = this.LoadHeader(0, dataContext);
+                        targetHeader = this.LoadHeader(AppConstants.DefaultValueHeaderID, dataContext);
                         targetSlip = this.LoadSlip(targetHeader.HeaderID, null, dataContext);
                         this.LoadDetail(targetHeader.HeaderID, targetSlip.SlipID, dataContext);
                     }

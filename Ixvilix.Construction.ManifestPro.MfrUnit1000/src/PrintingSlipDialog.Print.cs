@@ -27,10 +27,10 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
             AppDataContext dc = new AppDataContext();
 
             // マニフェストヘッダー情報の取得
-            TrnMftHeader mftHeader = QueryTrnMftHeader.Single(-1, dc);
+            TrnMftHeader mftHeader = QueryTrnMftHeader.Single(AppConstants.PrintValueHeaderID, dc);
 
             // マニフェスト票情報の取得
-            TrnMftSlip mftSlip = QueryTrnMftSlip.First(-1, dc);
+            TrnMftSlip mftSlip = QueryTrnMftSlip.First(AppConstants.PrintValueHeaderID, dc);
 
             // マニフェスト明細情報の取得
             List<TrnMftDetail> mftDetail = QueryTrnMftDetail.ToList(mftHeader.HeaderID, mftSlip.SlipID, dc);

@@ -250,10 +250,10 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
             AppDataContext ctx = new AppDataContext();
 
             // テーブルからヘッダ部情報取得（DBは更新しない）
-            TrnMftHeader targetObject_Header = QueryTrnMftHeader.Single(-1, ctx);
+            TrnMftHeader targetObject_Header = QueryTrnMftHeader.Single(AppConstants.PrintValueHeaderID, ctx);
 
             // テーブルからマニフェスト情報取得（DBは更新しない）
-            TrnMftSlip targetObject_Slip = QueryTrnMftSlip.First(-1, ctx);
+            TrnMftSlip targetObject_Slip = QueryTrnMftSlip.First(AppConstants.PrintValueHeaderID, ctx);
 
             // テーブルから明細部情報取得（DBは更新しない）
             List<TrnMftDetail> targetObject_DetailList = QueryTrnMftDetail.ToList(targetObject_Header.HeaderID, targetObject_Slip.SlipID, ctx);
@@ -407,10 +407,10 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
             AppDataContext ctx = new AppDataContext();
 
             // テーブルからヘッダ部情報取得（DBは更新する）
-            TrnMftHeader targetObject_Header = QueryTrnMftHeader.Single(-1, ctx);
+            TrnMftHeader targetObject_Header = QueryTrnMftHeader.Single(AppConstants.PrintValueHeaderID, ctx);
 
             // テーブルからマニフェスト情報取得（DBは更新する）
-            TrnMftSlip targetObject_Slip = QueryTrnMftSlip.First(-1, ctx);
+            TrnMftSlip targetObject_Slip = QueryTrnMftSlip.First(AppConstants.PrintValueHeaderID, ctx);
 
             // テーブルから明細部情報取得（DBは更新する）
             List<TrnMftDetail> targetObject_DetailList = QueryTrnMftDetail.ToList(targetObject_Header.HeaderID, targetObject_Slip.SlipID, ctx);

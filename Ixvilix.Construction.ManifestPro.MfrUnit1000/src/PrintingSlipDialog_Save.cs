@@ -363,9 +363,9 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
             var patternFile = new ManifestPatternFile();
             // The fresh records take the IDs -1 and 1 from the New calls, so the saved pattern is
             // not tied to a stored manifest.
-            patternFile.TrnMftHeader = QueryTrnMftHeader.New(-1);
-            patternFile.TrnMftSlip = QueryTrnMftSlip.New(-1, 1);
-            patternFile.TrnMftDetailList = QueryTrnMftDetail.New(-1, 1);
+            patternFile.TrnMftHeader = QueryTrnMftHeader.New(AppConstants.PrintValueHeaderID);
+            patternFile.TrnMftSlip = QueryTrnMftSlip.New(AppConstants.PrintValueHeaderID, 1);
+            patternFile.TrnMftDetailList = QueryTrnMftDetail.New(AppConstants.PrintValueHeaderID, 1);
             // The screen is copied into the new records and then written. On a successful write,
             // the dialog counts as unmodified.
             SaveScreenTo(patternFile.TrnMftHeader, patternFile.TrnMftSlip, patternFile.TrnMftDetailList);

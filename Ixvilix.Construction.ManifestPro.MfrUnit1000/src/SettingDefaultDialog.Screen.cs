@@ -25,8 +25,8 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
             var db = new AppDataContext();
             // The defaults are the header and slip records queried with 0. SaveScreen queries with
             // the same argument, so changing one requires changing the other.
-            TrnMftHeader tableHeader = QueryTrnMftHeader.Single(0, db);
-            TrnMftSlip tableSlip = QueryTrnMftSlip.First(0, db);
+            TrnMftHeader tableHeader = QueryTrnMftHeader.Single(AppConstants.DefaultValueHeaderID, db);
+            TrnMftSlip tableSlip = QueryTrnMftSlip.First(AppConstants.DefaultValueHeaderID, db);
             // The detail rows are tied to that header and slip. Their WasteIDs decide which sheet
             // cells get filled.
             List<TrnMftDetail> tableDetail = QueryTrnMftDetail.ToList(tableHeader.HeaderID, tableSlip.SlipID, db);
@@ -148,8 +148,8 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
             // Save re-reads the records with the same keys as LoadScreen, using a new context. The
             // assignments below are therefore tracked by this context and written by its
             // SubmitChanges. Load and save must keep using the same keys.
-            TrnMftHeader tableHeader = QueryTrnMftHeader.Single(0, db);
-            TrnMftSlip tableSlip = QueryTrnMftSlip.First(0, db);
+            TrnMftHeader tableHeader = QueryTrnMftHeader.Single(AppConstants.DefaultValueHeaderID, db);
+            TrnMftSlip tableSlip = QueryTrnMftSlip.First(AppConstants.DefaultValueHeaderID, db);
             List<TrnMftDetail> tableDetail = QueryTrnMftDetail.ToList(tableHeader.HeaderID, tableSlip.SlipID, db);
 
             tableHeader.IssueDate = dteIssueDate.Value;
