@@ -172,19 +172,19 @@ namespace Ixvilix.Construction.ManifestPro.MfrCommon
         public void InsertAllOnSubmit<TEntity>(IEnumerable<TEntity> entities)
             where TEntity : INotifyPropertyChanging, INotifyPropertyChanged
         {
-            if ((Object)entities is IEnumerable<MstCompany>)
+            if (entities is IEnumerable<MstCompany>)
             {
                 this.DataContext.MstCompany.InsertAllOnSubmit<MstCompany>((IEnumerable<MstCompany>)(Object)entities);
             }
-            else if ((Object)entities is IEnumerable<TrnMftHeader>)
+            else if (entities is IEnumerable<TrnMftHeader>)
             {
                 this.DataContext.TrnMftHeader.InsertAllOnSubmit<TrnMftHeader>((IEnumerable<TrnMftHeader>)(Object)entities);
             }
-            else if ((Object)entities is IEnumerable<TrnMftSlip>)
+            else if (entities is IEnumerable<TrnMftSlip>)
             {
                 this.DataContext.TrnMftSlip.InsertAllOnSubmit<TrnMftSlip>((IEnumerable<TrnMftSlip>)(Object)entities);
             }
-            else if ((Object)entities is IEnumerable<TrnMftDetail>)
+            else if (entities is IEnumerable<TrnMftDetail>)
             {
                 this.DataContext.TrnMftDetail.InsertAllOnSubmit<TrnMftDetail>((IEnumerable<TrnMftDetail>)(Object)entities);
             }
@@ -231,19 +231,19 @@ namespace Ixvilix.Construction.ManifestPro.MfrCommon
         public void DeleteAllOnSubmit<TEntity>(IEnumerable<TEntity> entities)
             where TEntity : INotifyPropertyChanging, INotifyPropertyChanged
         {
-            if ((Object)entities is IEnumerable<MstCompany>)
+            if (entities is IEnumerable<MstCompany>)
             {
                 this.DataContext.MstCompany.DeleteAllOnSubmit<MstCompany>((IEnumerable<MstCompany>)(Object)entities);
             }
-            else if ((Object)entities is IEnumerable<TrnMftHeader>)
+            else if (entities is IEnumerable<TrnMftHeader>)
             {
                 this.DataContext.TrnMftHeader.DeleteAllOnSubmit<TrnMftHeader>((IEnumerable<TrnMftHeader>)(Object)entities);
             }
-            else if ((Object)entities is IEnumerable<TrnMftSlip>)
+            else if (entities is IEnumerable<TrnMftSlip>)
             {
                 this.DataContext.TrnMftSlip.DeleteAllOnSubmit<TrnMftSlip>((IEnumerable<TrnMftSlip>)(Object)entities);
             }
-            else if ((Object)entities is IEnumerable<TrnMftDetail>)
+            else if (entities is IEnumerable<TrnMftDetail>)
             {
                 this.DataContext.TrnMftDetail.DeleteAllOnSubmit<TrnMftDetail>((IEnumerable<TrnMftDetail>)(Object)entities);
             }

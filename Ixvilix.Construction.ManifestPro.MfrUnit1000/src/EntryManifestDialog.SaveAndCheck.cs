@@ -345,14 +345,13 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
                 // gives 1234567 % 7 = 5, so the issue number is 12345675. A null serial flows
                 // through the lifted operators and leaves both fields null.
                 var issueNoSN = SfcConvert.ToInt64Nullable(txtIssueNoSN.Value);
-                var mod = issueNoSN % 7;
-                var issueNoCD = mod;
+                var issueNoCD = issueNoSN % 7;
                 // Multiplying by 10 shifts the serial left one digit so the check digit fills the
                 // last place. A serial above long.MaxValue / 10 would overflow here without a
                 // checked context.
-                var issueNo = (issueNoSN * 10) + mod;
-                numIssueNoCD.Value = (decimal?)issueNoCD;
-                numIssueNo.Value = (decimal?)issueNo;
+                var issueNo = (issueNoSN * 10) + issueNoCD;
+                numIssueNoCD.Value = issueNoCD;
+                numIssueNo.Value = issueNo;
             }
             else
             {

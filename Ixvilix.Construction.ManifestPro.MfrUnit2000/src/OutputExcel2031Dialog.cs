@@ -464,9 +464,9 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit2000
                 // Checked before the save dialog, so the user is not asked for a file when nothing
                 // matches.
                 if (!QueryViwMftDetail.Exists(this.dteFromDate.Value, this.dteToDate.Value,
-                        this.numGeneratorID.Value == null ? (int?)null : (int)this.numGeneratorID.Value,
+                        this.numGeneratorID.Value == null ? null : (int)this.numGeneratorID.Value,
                         this.txtGeneratorName.Value,
-                        this.numCarrierID.Value == null ? (int?)null : (int)this.numCarrierID.Value,
+                        this.numCarrierID.Value == null ? null : (int)this.numCarrierID.Value,
                         SfcConvert.ToBoolean(this.chkContractYes.Value.Value),
                         SfcConvert.ToBoolean(this.chkContractNo.Value.Value)))
                 {
@@ -489,9 +489,9 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit2000
 
             // 検索条件
             List<ViwMftDetail> list = QueryViwMftDetail.ToList(dteFromDate.Value, dteToDate.Value,
-                   this.numGeneratorID.Value == null ? (int?)null : (int)this.numGeneratorID.Value,
+                   this.numGeneratorID.Value == null ? null : (int)this.numGeneratorID.Value,
                    this.txtGeneratorName.Value,
-                   this.numCarrierID.Value == null ? (int?)null : (int)this.numCarrierID.Value,
+                   this.numCarrierID.Value == null ? null : (int)this.numCarrierID.Value,
                    this.chkContractYes.Value.GetValueOrDefault() == 1,
                    this.chkContractNo.Value.GetValueOrDefault() == 1,
                    QueryViwMftDetail.SortType.Waste);
@@ -668,7 +668,7 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit2000
             // The carrier code is saved to the profile on close, and Form_Load restores it the
             // next time the dialog opens.
             AppSettings.ProFile.ScreenControl.PreCarrierID =
-                this.numCarrierID.Value == null ? (int?)null : (int)this.numCarrierID.Value;
+                this.numCarrierID.Value == null ? null : (int)this.numCarrierID.Value;
         }
 
         private void btnSearch_Click(object sender, EventArgs e)

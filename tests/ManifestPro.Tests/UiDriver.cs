@@ -168,7 +168,7 @@ namespace ManifestPro.Tests
             if (control is SfcComboBox)
             {
                 var combo = (SfcComboBox)control;
-                ((ComboBox)combo).SelectedIndex = ((ComboBox)combo).Items.IndexOf(combo.Items.Single(item => Equals(item.Value, value)));
+                combo.SelectedIndex = ((ComboBox)combo).Items.IndexOf(combo.Items.Single(item => Equals(item.Value, value)));
             }
             else
             {
@@ -182,7 +182,7 @@ namespace ManifestPro.Tests
         {
             sheet.ActiveMRowIndex = mrow;
             sheet.ActiveCellKey = key;
-            Field<DataGridView>(sheet, "_grid").CurrentCell.Value = value is int ? (object)((int)value == 1) : Convert.ToString(value);
+            Field<DataGridView>(sheet, "_grid").CurrentCell.Value = value is int ? ((int)value == 1) : Convert.ToString(value);
         }
 
         private static void OnClick(Control control)

@@ -96,7 +96,7 @@ namespace Ixvilix.Construction.Windows.Controls
 
         protected override object Normalize(object value)
         {
-            decimal? number = value == null ? (decimal?)null : Convert.ToDecimal(value, CultureInfo.InvariantCulture);
+            decimal? number = value == null ? null : Convert.ToDecimal(value, CultureInfo.InvariantCulture);
             if (number == null && !_acceptsNull)
             {
                 number = 0m;

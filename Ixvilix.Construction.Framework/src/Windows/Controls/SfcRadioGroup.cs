@@ -119,7 +119,7 @@ namespace Ixvilix.Construction.Windows.Controls
                         break;
                     }
                 }
-                this.Take(found == null ? (int?)null : found.Value, false);
+                this.Take(found == null ? null : found.Value, false);
             }
         }
 

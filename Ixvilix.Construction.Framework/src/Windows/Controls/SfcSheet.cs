@@ -1043,7 +1043,7 @@ namespace Ixvilix.Construction.Windows.Controls
                     if (this.HasCells && _allowDelete && !_grid.IsCurrentCellInEditMode && this.IsEditable(this.ActiveCell))
                     {
                         Cell cell = this.ActiveCell;
-                        this.SetValue(cell, cell.Template.Kind == TemplateData.CellKind.Check ? (object)(int)CheckStateType.False : null, true);
+                        this.SetValue(cell, cell.Template.Kind == TemplateData.CellKind.Check ? (int)CheckStateType.False : null, true);
                         return true;
                     }
                     return false;
