@@ -101,29 +101,26 @@ namespace Ixvilix.Construction.ManifestPro.MfrCommon
 		}
 
 		//ژw’è‚³‚ê‚½ˆأڈپ”شچ†‚ئ“™‚µ‚¢”»’è”شچ†‚ھŒ©‚آ‚©‚ç‚ب‚¢TrnMftSlip‚جƒٹƒXƒg‚ً•Ô‚·
-		public static List<TrnMftSlip> ToList(Int32? headerID, Int64? issueNo, Int32? exceptSlipID,
+		public static List<TrnMftSlip> ToList(Int32? headerID, Int64? issueNo, Int32? exceptHeaderID, Int32? exceptSlipID,
 			AppDataContext dataContext)
 		{
 			List<TrnMftSlip> target = null;
 			// Finds saved slips with the same IssueNo; a null headerID searches every header, and
-			// exceptSlipID leaves one slip out of the result.
+			// exceptHeaderID with exceptSlipID leaves that one slip out of the result.
 			var query = dataContext.Table.TrnMftSlip.Where(item => item.IssueNo == issueNo && item.HeaderID >= 1);
 			if (headerID != null) query = query.Where(item => item.HeaderID == headerID);
-			// exceptSlipID filters by SlipID alone, so with a null headerID it leaves out that
-			// SlipID under every header. E.g. exceptSlipID 2 drops slip 2 of headers 1 and 3
-			// alike.
-			if (exceptSlipID != null) query = query.Where(item => item.SlipID != exceptSlipID);
+			if (exceptSlipID != null) query = query.Where(item => item.HeaderID != exceptHeaderID || item.SlipID != exceptSlipID);
 			query = query.OrderBy(item => item.HeaderID).ThenBy(item => item.SlipID);
 			target = query.ToList();
 			return target;
 		}
 
 		//ژw’è‚³‚ê‚½ˆأڈپ”شچ†‚ئ“™‚µ‚¢”»’è”شچ†‚ھŒ©‚آ‚©‚ç‚ب‚¢TrnMftSlip‚جƒٹƒXƒg‚ً•Ô‚·
-		public static List<TrnMftSlip> ToList(Int32? headerID, Int64? issueNo, Int32? exceptSlipID)
+		public static List<TrnMftSlip> ToList(Int32? headerID, Int64? issueNo, Int32? exceptHeaderID, Int32? exceptSlipID)
 		{
 			List<TrnMftSlip> target = null;
 			AppDataContext dataContext = new AppDataContext();
-			target = QueryTrnMftSlip.ToList(headerID, issueNo, exceptSlipID, dataContext);
+			target = QueryTrnMftSlip.ToList(headerID, issueNo, exceptHeaderID, exceptSlipID, dataContext);
 			dataContext.Dispose();
 			return target;
 		}

@@ -396,11 +396,11 @@ namespace Ixvilix.Construction.ManifestPro.MfrUnit1000
                 // at all with this number.
                 if (_dataHandleMode == DataHandleMode.SlipEdit)
                 {
-                    existsSlipList = QueryTrnMftSlip.ToList(null, (long?)numIssueNo.Value, _targetSlipID);
+                    existsSlipList = QueryTrnMftSlip.ToList(null, (long?)numIssueNo.Value, _targetHeaderID, _targetSlipID);
                 }
                 else
                 {
-                    existsSlipList = QueryTrnMftSlip.ToList(null, (long?)numIssueNo.Value, null);
+                    existsSlipList = QueryTrnMftSlip.ToList(null, (long?)numIssueNo.Value, null, null);
                 }
 
                 if (existsSlipList.Any())

@@ -299,6 +299,7 @@ namespace ManifestPro.Tests
         public void SlipChosenInSelectSlipDialogIsEdited()
         {
             AddGroup(1, new DateTime(2026, 5, 10), "佐藤建設", "東京都港区", 1000000001, 1000000002);
+            AddGroup(2, new DateTime(2026, 5, 11), "青木建設", "東京都港区", 1000000003);
             string[] listed = null;
             string chosenSN = null, shownAfterSave = null;
             using (var ui = new UiDriver())
@@ -311,15 +312,22 @@ namespace ManifestPro.Tests
                 }).On<EntryManifestDialog>(dlg =>
                 {
                     chosenSN = Field<SfcTextBox>(dlg, "txtIssueNoSN").Value;
+                    // The number of the other group's slip 1 is taken, though the edited slip is slip 1 too.
+                    Enter(Field<SfcTextBox>(dlg, "txtIssueNoSN"), "1000000003");
+                    Enter(Field<SfcTextBox>(dlg, "txtIssueNoSN"), "1000000001");
                     EnterQuantity(dlg, "01", 7m);
                     Click(dlg, "btnSave");
                     // The dialog is in 伝票追加 again, with the group's last slip.
                     shownAfterSave = Field<SfcLabel>(dlg, "lblHandleMode").Text + Field<SfcTextBox>(dlg, "txtIssueNoSN").Value + "-" + Field<SfcNumberBox>(dlg, "numIssueNoCD").Value;
                     Click(dlg, "btnCancel");
+                }).Answer("OK");
+                OnFrame(frame =>
+                {
+                    Sheet(frame, "sheDataList").ActiveMRowIndex = 0;
+                    Click(frame, "btnDataSlipAdd");
                 });
-                OnFrame(frame => Click(frame, "btnDataSlipAdd"));
                 Assert.Equal(0, ui.Pending);
-                Assert.Empty(ui.Messages);
+                Assert.Equal(new[] { "交付番号が重複しています。登録済みの交付番号は設定できません。" }, ui.Messages);
             }
             Assert.Equal("【 伝票追加 】1000000002-" + 1000000002 % 7, shownAfterSave);
             Assert.Equal(new[] { "1000000001", "1000000002" }, listed);
